@@ -1,0 +1,37 @@
+namespace Gestione_distinte_telematiche.RegVino 
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public class DentDesignProd2 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string codCategoriaField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string CodCategoria {
+            get {
+                return this.codCategoriaField;
+            }
+            set {
+                this.codCategoriaField = value;
+                this.RaisePropertyChanged("CodCategoria");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

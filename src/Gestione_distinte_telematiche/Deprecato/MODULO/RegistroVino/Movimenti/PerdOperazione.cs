@@ -1,0 +1,91 @@
+namespace Gestione_distinte_telematiche.RegVino {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public class PerdOperazione : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int numOperazioneField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int NumOperazione {
+            get {
+                return this.numOperazioneField;
+            }
+            set {
+                this.numOperazioneField = value;
+                this.RaisePropertyChanged("NumOperazione");
+            }
+        }
+        
+        private System.DateTime dataOperazioneField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
+        public System.DateTime DataOperazione {
+            get {
+                return this.dataOperazioneField;
+            }
+            set {
+                this.dataOperazioneField = value;
+                this.RaisePropertyChanged("DataOperazione");
+            }
+        }
+        
+        private string codCommittenteField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CodCommittente {
+            get {
+                return this.codCommittenteField;
+            }
+            set {
+                this.codCommittenteField = value;
+                this.RaisePropertyChanged("CodCommittente");
+            }
+        }
+        
+        private string noteField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string Note {
+            get {
+                return this.noteField;
+            }
+            set {
+                this.noteField = value;
+                this.RaisePropertyChanged("Note");
+            }
+        }
+        
+        private PerdProdotto1 perdProdotto1Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public PerdProdotto1 PerdProdotto1 {
+            get {
+                return this.perdProdotto1Field;
+            }
+            set {
+                this.perdProdotto1Field = value;
+                this.RaisePropertyChanged("PerdProdotto1");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

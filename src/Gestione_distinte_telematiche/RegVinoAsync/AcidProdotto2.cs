@@ -1,0 +1,50 @@
+namespace Gestione_distinte_telematiche.RegVinoAsync
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public class AcidProdotto2 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private AcidProdotto2Prodotto prodottoField;
+        
+        private decimal quantitaField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AcidProdotto2Prodotto Prodotto {
+            get {
+                return this.prodottoField;
+            }
+            set {
+                this.prodottoField = value;
+                this.RaisePropertyChanged("Prodotto");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public decimal Quantita {
+            get {
+                return this.quantitaField;
+            }
+            set {
+                this.quantitaField = value;
+                this.RaisePropertyChanged("Quantita");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,1051 @@
+namespace Gestione_distinte_telematiche.RegVinoAsync {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public class EticDesignProd2 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string codCategoriaField;
+        
+        private string attoCertField;
+        
+        private string codClassificazioneField;
+        
+        private string codDopIgpField;
+        
+        private string codEbacchusField;
+        
+        private string origineUveField;
+        
+        private string provenienzaField;
+        
+        private PaesiProvenienza[] paesiProvenienzaField;
+        
+        private Cod_ValorePerc[] varietaField;
+        
+        private string altreVarietaField;
+        
+        private string codSottozonaField;
+        
+        private string codVignaField;
+        
+        private string codColoreField;
+        
+        private Menzioni[] menzioniField;
+        
+        private string biologicoField;
+        
+        private TipoAnnata annataField;
+        
+        private decimal massaVolumicaField;
+        
+        private bool massaVolumicaFieldSpecified;
+        
+        private string codStatoFisicoField;
+        
+        private System.DateTime dataCertDOPField;
+        
+        private bool dataCertDOPFieldSpecified;
+        
+        private string numCertDOPField;
+        
+        private PraticheEnologiche[] praticheEnologicheField;
+        
+        private string codPartitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string CodCategoria {
+            get {
+                return this.codCategoriaField;
+            }
+            set {
+                this.codCategoriaField = value;
+                this.RaisePropertyChanged("CodCategoria");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string AttoCert {
+            get {
+                return this.attoCertField;
+            }
+            set {
+                this.attoCertField = value;
+                this.RaisePropertyChanged("AttoCert");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CodClassificazione {
+            get {
+                return this.codClassificazioneField;
+            }
+            set {
+                this.codClassificazioneField = value;
+                this.RaisePropertyChanged("CodClassificazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string CodDopIgp {
+            get {
+                return this.codDopIgpField;
+            }
+            set {
+                this.codDopIgpField = value;
+                this.RaisePropertyChanged("CodDopIgp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string CodEbacchus {
+            get {
+                return this.codEbacchusField;
+            }
+            set {
+                this.codEbacchusField = value;
+                this.RaisePropertyChanged("CodEbacchus");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string OrigineUve {
+            get {
+                return this.origineUveField;
+            }
+            set {
+                this.origineUveField = value;
+                this.RaisePropertyChanged("OrigineUve");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string Provenienza {
+            get {
+                return this.provenienzaField;
+            }
+            set {
+                this.provenienzaField = value;
+                this.RaisePropertyChanged("Provenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PaesiProvenienza", Order=7)]
+        public PaesiProvenienza[] PaesiProvenienza {
+            get {
+                return this.paesiProvenienzaField;
+            }
+            set {
+                this.paesiProvenienzaField = value;
+                this.RaisePropertyChanged("PaesiProvenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Varieta", Order=8)]
+        public Cod_ValorePerc[] Varieta {
+            get {
+                return this.varietaField;
+            }
+            set {
+                this.varietaField = value;
+                this.RaisePropertyChanged("Varieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string AltreVarieta {
+            get {
+                return this.altreVarietaField;
+            }
+            set {
+                this.altreVarietaField = value;
+                this.RaisePropertyChanged("AltreVarieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string CodSottozona {
+            get {
+                return this.codSottozonaField;
+            }
+            set {
+                this.codSottozonaField = value;
+                this.RaisePropertyChanged("CodSottozona");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string CodVigna {
+            get {
+                return this.codVignaField;
+            }
+            set {
+                this.codVignaField = value;
+                this.RaisePropertyChanged("CodVigna");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string CodColore {
+            get {
+                return this.codColoreField;
+            }
+            set {
+                this.codColoreField = value;
+                this.RaisePropertyChanged("CodColore");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Menzioni", Order=13)]
+        public Menzioni[] Menzioni {
+            get {
+                return this.menzioniField;
+            }
+            set {
+                this.menzioniField = value;
+                this.RaisePropertyChanged("Menzioni");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string Biologico {
+            get {
+                return this.biologicoField;
+            }
+            set {
+                this.biologicoField = value;
+                this.RaisePropertyChanged("Biologico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public TipoAnnata Annata {
+            get {
+                return this.annataField;
+            }
+            set {
+                this.annataField = value;
+                this.RaisePropertyChanged("Annata");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public decimal MassaVolumica {
+            get {
+                return this.massaVolumicaField;
+            }
+            set {
+                this.massaVolumicaField = value;
+                this.RaisePropertyChanged("MassaVolumica");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MassaVolumicaSpecified {
+            get {
+                return this.massaVolumicaFieldSpecified;
+            }
+            set {
+                this.massaVolumicaFieldSpecified = value;
+                this.RaisePropertyChanged("MassaVolumicaSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public string CodStatoFisico {
+            get {
+                return this.codStatoFisicoField;
+            }
+            set {
+                this.codStatoFisicoField = value;
+                this.RaisePropertyChanged("CodStatoFisico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=18)]
+        public System.DateTime DataCertDOP {
+            get {
+                return this.dataCertDOPField;
+            }
+            set {
+                this.dataCertDOPField = value;
+                this.RaisePropertyChanged("DataCertDOP");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DataCertDOPSpecified {
+            get {
+                return this.dataCertDOPFieldSpecified;
+            }
+            set {
+                this.dataCertDOPFieldSpecified = value;
+                this.RaisePropertyChanged("DataCertDOPSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public string NumCertDOP {
+            get {
+                return this.numCertDOPField;
+            }
+            set {
+                this.numCertDOPField = value;
+                this.RaisePropertyChanged("NumCertDOP");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PraticheEnologiche", Order=20)]
+        public PraticheEnologiche[] PraticheEnologiche {
+            get {
+                return this.praticheEnologicheField;
+            }
+            set {
+                this.praticheEnologicheField = value;
+                this.RaisePropertyChanged("PraticheEnologiche");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public string CodPartita {
+            get {
+                return this.codPartitaField;
+            }
+            set {
+                this.codPartitaField = value;
+                this.RaisePropertyChanged("CodPartita");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public class EticProdotto2 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private EticProdotto2Prodotto prodottoField;
+        
+        private string codTenoreZuccField;
+        
+        private decimal titoloAlcolTotField;
+        
+        private bool titoloAlcolTotFieldSpecified;
+        
+        private decimal titoloAlcolEffField;
+        
+        private bool titoloAlcolEffFieldSpecified;
+        
+        private decimal titoloAlcolPotField;
+        
+        private bool titoloAlcolPotFieldSpecified;
+        
+        private decimal quantitaField;
+        
+        private TipoPartita[] partitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public EticProdotto2Prodotto Prodotto {
+            get {
+                return this.prodottoField;
+            }
+            set {
+                this.prodottoField = value;
+                this.RaisePropertyChanged("Prodotto");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CodTenoreZucc {
+            get {
+                return this.codTenoreZuccField;
+            }
+            set {
+                this.codTenoreZuccField = value;
+                this.RaisePropertyChanged("CodTenoreZucc");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public decimal TitoloAlcolTot {
+            get {
+                return this.titoloAlcolTotField;
+            }
+            set {
+                this.titoloAlcolTotField = value;
+                this.RaisePropertyChanged("TitoloAlcolTot");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolTotSpecified {
+            get {
+                return this.titoloAlcolTotFieldSpecified;
+            }
+            set {
+                this.titoloAlcolTotFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolTotSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public decimal TitoloAlcolEff {
+            get {
+                return this.titoloAlcolEffField;
+            }
+            set {
+                this.titoloAlcolEffField = value;
+                this.RaisePropertyChanged("TitoloAlcolEff");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolEffSpecified {
+            get {
+                return this.titoloAlcolEffFieldSpecified;
+            }
+            set {
+                this.titoloAlcolEffFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolEffSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public decimal TitoloAlcolPot {
+            get {
+                return this.titoloAlcolPotField;
+            }
+            set {
+                this.titoloAlcolPotField = value;
+                this.RaisePropertyChanged("TitoloAlcolPot");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolPotSpecified {
+            get {
+                return this.titoloAlcolPotFieldSpecified;
+            }
+            set {
+                this.titoloAlcolPotFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolPotSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public decimal Quantita {
+            get {
+                return this.quantitaField;
+            }
+            set {
+                this.quantitaField = value;
+                this.RaisePropertyChanged("Quantita");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Partita", Order=6)]
+        public TipoPartita[] Partita {
+            get {
+                return this.partitaField;
+            }
+            set {
+                this.partitaField = value;
+                this.RaisePropertyChanged("Partita");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public class EticDesignProd1 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string codCategoriaField;
+        
+        private string attoCertField;
+        
+        private string codClassificazioneField;
+        
+        private string codDopIgpField;
+        
+        private string codEbacchusField;
+        
+        private string origineUveField;
+        
+        private string provenienzaField;
+        
+        private PaesiProvenienza[] paesiProvenienzaField;
+        
+        private Cod_ValorePerc[] varietaField;
+        
+        private string altreVarietaField;
+        
+        private string codSottozonaField;
+        
+        private string codVignaField;
+        
+        private string codColoreField;
+        
+        private Menzioni[] menzioniField;
+        
+        private string biologicoField;
+        
+        private TipoAnnata annataField;
+        
+        private decimal massaVolumicaField;
+        
+        private bool massaVolumicaFieldSpecified;
+        
+        private string codStatoFisicoField;
+        
+        private System.DateTime dataCertDOPField;
+        
+        private bool dataCertDOPFieldSpecified;
+        
+        private string numCertDOPField;
+        
+        private PraticheEnologiche[] praticheEnologicheField;
+        
+        private string codPartitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string CodCategoria {
+            get {
+                return this.codCategoriaField;
+            }
+            set {
+                this.codCategoriaField = value;
+                this.RaisePropertyChanged("CodCategoria");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string AttoCert {
+            get {
+                return this.attoCertField;
+            }
+            set {
+                this.attoCertField = value;
+                this.RaisePropertyChanged("AttoCert");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CodClassificazione {
+            get {
+                return this.codClassificazioneField;
+            }
+            set {
+                this.codClassificazioneField = value;
+                this.RaisePropertyChanged("CodClassificazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string CodDopIgp {
+            get {
+                return this.codDopIgpField;
+            }
+            set {
+                this.codDopIgpField = value;
+                this.RaisePropertyChanged("CodDopIgp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string CodEbacchus {
+            get {
+                return this.codEbacchusField;
+            }
+            set {
+                this.codEbacchusField = value;
+                this.RaisePropertyChanged("CodEbacchus");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string OrigineUve {
+            get {
+                return this.origineUveField;
+            }
+            set {
+                this.origineUveField = value;
+                this.RaisePropertyChanged("OrigineUve");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string Provenienza {
+            get {
+                return this.provenienzaField;
+            }
+            set {
+                this.provenienzaField = value;
+                this.RaisePropertyChanged("Provenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PaesiProvenienza", Order=7)]
+        public PaesiProvenienza[] PaesiProvenienza {
+            get {
+                return this.paesiProvenienzaField;
+            }
+            set {
+                this.paesiProvenienzaField = value;
+                this.RaisePropertyChanged("PaesiProvenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Varieta", Order=8)]
+        public Cod_ValorePerc[] Varieta {
+            get {
+                return this.varietaField;
+            }
+            set {
+                this.varietaField = value;
+                this.RaisePropertyChanged("Varieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string AltreVarieta {
+            get {
+                return this.altreVarietaField;
+            }
+            set {
+                this.altreVarietaField = value;
+                this.RaisePropertyChanged("AltreVarieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string CodSottozona {
+            get {
+                return this.codSottozonaField;
+            }
+            set {
+                this.codSottozonaField = value;
+                this.RaisePropertyChanged("CodSottozona");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string CodVigna {
+            get {
+                return this.codVignaField;
+            }
+            set {
+                this.codVignaField = value;
+                this.RaisePropertyChanged("CodVigna");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string CodColore {
+            get {
+                return this.codColoreField;
+            }
+            set {
+                this.codColoreField = value;
+                this.RaisePropertyChanged("CodColore");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Menzioni", Order=13)]
+        public Menzioni[] Menzioni {
+            get {
+                return this.menzioniField;
+            }
+            set {
+                this.menzioniField = value;
+                this.RaisePropertyChanged("Menzioni");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string Biologico {
+            get {
+                return this.biologicoField;
+            }
+            set {
+                this.biologicoField = value;
+                this.RaisePropertyChanged("Biologico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public TipoAnnata Annata {
+            get {
+                return this.annataField;
+            }
+            set {
+                this.annataField = value;
+                this.RaisePropertyChanged("Annata");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public decimal MassaVolumica {
+            get {
+                return this.massaVolumicaField;
+            }
+            set {
+                this.massaVolumicaField = value;
+                this.RaisePropertyChanged("MassaVolumica");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MassaVolumicaSpecified {
+            get {
+                return this.massaVolumicaFieldSpecified;
+            }
+            set {
+                this.massaVolumicaFieldSpecified = value;
+                this.RaisePropertyChanged("MassaVolumicaSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public string CodStatoFisico {
+            get {
+                return this.codStatoFisicoField;
+            }
+            set {
+                this.codStatoFisicoField = value;
+                this.RaisePropertyChanged("CodStatoFisico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=18)]
+        public System.DateTime DataCertDOP {
+            get {
+                return this.dataCertDOPField;
+            }
+            set {
+                this.dataCertDOPField = value;
+                this.RaisePropertyChanged("DataCertDOP");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DataCertDOPSpecified {
+            get {
+                return this.dataCertDOPFieldSpecified;
+            }
+            set {
+                this.dataCertDOPFieldSpecified = value;
+                this.RaisePropertyChanged("DataCertDOPSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public string NumCertDOP {
+            get {
+                return this.numCertDOPField;
+            }
+            set {
+                this.numCertDOPField = value;
+                this.RaisePropertyChanged("NumCertDOP");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PraticheEnologiche", Order=20)]
+        public PraticheEnologiche[] PraticheEnologiche {
+            get {
+                return this.praticheEnologicheField;
+            }
+            set {
+                this.praticheEnologicheField = value;
+                this.RaisePropertyChanged("PraticheEnologiche");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public string CodPartita {
+            get {
+                return this.codPartitaField;
+            }
+            set {
+                this.codPartitaField = value;
+                this.RaisePropertyChanged("CodPartita");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public class EticProdotto1 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private EticProdotto1Prodotto prodottoField;
+        
+        private string codTenoreZuccField;
+        
+        private decimal titoloAlcolEffField;
+        
+        private bool titoloAlcolEffFieldSpecified;
+        
+        private decimal titoloAlcolTotField;
+
+        private bool titoloAlcolTotFieldSpecified;
+        
+        private decimal titoloAlcolPotField;
+        
+        private bool titoloAlcolPotFieldSpecified;
+        
+        private decimal quantitaField;
+        
+        private TipoPartita[] partitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public EticProdotto1Prodotto Prodotto {
+            get {
+                return this.prodottoField;
+            }
+            set {
+                this.prodottoField = value;
+                this.RaisePropertyChanged("Prodotto");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CodTenoreZucc {
+            get {
+                return this.codTenoreZuccField;
+            }
+            set {
+                this.codTenoreZuccField = value;
+                this.RaisePropertyChanged("CodTenoreZucc");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public decimal TitoloAlcolEff {
+            get {
+                return this.titoloAlcolEffField;
+            }
+            set {
+                this.titoloAlcolEffField = value;
+                this.RaisePropertyChanged("TitoloAlcolEff");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolEffSpecified {
+            get {
+                return this.titoloAlcolEffFieldSpecified;
+            }
+            set {
+                this.titoloAlcolEffFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolEffSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public decimal TitoloAlcolTot {
+            get {
+                return this.titoloAlcolTotField;
+            }
+            set {
+                this.titoloAlcolTotField = value;
+                this.RaisePropertyChanged("TitoloAlcolTot");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolTotSpecified {
+            get {
+                return this.titoloAlcolTotFieldSpecified;
+            }
+            set {
+                this.titoloAlcolTotFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolTotSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public decimal TitoloAlcolPot {
+            get {
+                return this.titoloAlcolPotField;
+            }
+            set {
+                this.titoloAlcolPotField = value;
+                this.RaisePropertyChanged("TitoloAlcolPot");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolPotSpecified {
+            get {
+                return this.titoloAlcolPotFieldSpecified;
+            }
+            set {
+                this.titoloAlcolPotFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolPotSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public decimal Quantita {
+            get {
+                return this.quantitaField;
+            }
+            set {
+                this.quantitaField = value;
+                this.RaisePropertyChanged("Quantita");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Partita", Order=6)]
+        public TipoPartita[] Partita {
+            get {
+                return this.partitaField;
+            }
+            set {
+                this.partitaField = value;
+                this.RaisePropertyChanged("Partita");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public class EticOperazione : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int numOperazioneField;
+        
+        private System.DateTime dataOperazioneField;
+        
+        private string codCommittenteField;
+        
+        private string noteField;
+        
+        private EticProdotto1 eticProdotto1Field;
+        
+        private EticProdotto2 eticProdotto2Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int NumOperazione {
+            get {
+                return this.numOperazioneField;
+            }
+            set {
+                this.numOperazioneField = value;
+                this.RaisePropertyChanged("NumOperazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
+        public System.DateTime DataOperazione {
+            get {
+                return this.dataOperazioneField;
+            }
+            set {
+                this.dataOperazioneField = value;
+                this.RaisePropertyChanged("DataOperazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CodCommittente {
+            get {
+                return this.codCommittenteField;
+            }
+            set {
+                this.codCommittenteField = value;
+                this.RaisePropertyChanged("CodCommittente");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string Note {
+            get {
+                return this.noteField;
+            }
+            set {
+                this.noteField = value;
+                this.RaisePropertyChanged("Note");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public EticProdotto1 EticProdotto1 {
+            get {
+                return this.eticProdotto1Field;
+            }
+            set {
+                this.eticProdotto1Field = value;
+                this.RaisePropertyChanged("EticProdotto1");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public EticProdotto2 EticProdotto2 {
+            get {
+                return this.eticProdotto2Field;
+            }
+            set {
+                this.eticProdotto2Field = value;
+                this.RaisePropertyChanged("EticProdotto2");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,1184 @@
+namespace Gestione_distinte_telematiche.RegVinoAsync {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class TipoPartitaImbo : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private decimal volNominaleField;
+        
+        private int numConfField;
+        
+        private string numSerieField;
+        
+        private string numIniContrField;
+        
+        private string numFinContrField;
+        
+        private string lottoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public decimal VolNominale {
+            get {
+                return this.volNominaleField;
+            }
+            set {
+                this.volNominaleField = value;
+                this.RaisePropertyChanged("VolNominale");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int NumConf {
+            get {
+                return this.numConfField;
+            }
+            set {
+                this.numConfField = value;
+                this.RaisePropertyChanged("NumConf");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string NumSerie {
+            get {
+                return this.numSerieField;
+            }
+            set {
+                this.numSerieField = value;
+                this.RaisePropertyChanged("NumSerie");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string NumIniContr {
+            get {
+                return this.numIniContrField;
+            }
+            set {
+                this.numIniContrField = value;
+                this.RaisePropertyChanged("NumIniContr");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string NumFinContr {
+            get {
+                return this.numFinContrField;
+            }
+            set {
+                this.numFinContrField = value;
+                this.RaisePropertyChanged("NumFinContr");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string Lotto {
+            get {
+                return this.lottoField;
+            }
+            set {
+                this.lottoField = value;
+                this.RaisePropertyChanged("Lotto");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class ProdottoImboB : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string codCategoriaField;
+        
+        private string attoCertField;
+        
+        private string codClassificazioneField;
+        
+        private string codDopIgpField;
+        
+        private string codEbacchusField;
+        
+        private string origineUveField;
+        
+        private string provenienzaField;
+        
+        private PaesiProvenienza[] paesiProvenienzaField;
+        
+        private Cod_ValorePerc[] varietaField;
+        
+        private string altreVarietaField;
+        
+        private string codSottozonaField;
+        
+        private string codVignaField;
+        
+        private string codColoreField;
+        
+        private Menzioni[] menzioniField;
+        
+        private string biologicoField;
+        
+        private TipoAnnata annataField;
+        
+        private decimal massaVolumicaField;
+        
+        private bool massaVolumicaFieldSpecified;
+        
+        private string codStatoFisicoField;
+        
+        private System.DateTime dataCertDOPField;
+
+        private bool dataCertDOPFieldSpecified;
+        
+        private string numCertDOPField;
+        
+        private PraticheEnologiche[] praticheEnologicheField;
+        
+        private string codPartitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string CodCategoria {
+            get {
+                return this.codCategoriaField;
+            }
+            set {
+                this.codCategoriaField = value;
+                this.RaisePropertyChanged("CodCategoria");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string AttoCert {
+            get {
+                return this.attoCertField;
+            }
+            set {
+                this.attoCertField = value;
+                this.RaisePropertyChanged("AttoCert");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CodClassificazione {
+            get {
+                return this.codClassificazioneField;
+            }
+            set {
+                this.codClassificazioneField = value;
+                this.RaisePropertyChanged("CodClassificazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string CodDopIgp {
+            get {
+                return this.codDopIgpField;
+            }
+            set {
+                this.codDopIgpField = value;
+                this.RaisePropertyChanged("CodDopIgp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string CodEbacchus {
+            get {
+                return this.codEbacchusField;
+            }
+            set {
+                this.codEbacchusField = value;
+                this.RaisePropertyChanged("CodEbacchus");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string OrigineUve {
+            get {
+                return this.origineUveField;
+            }
+            set {
+                this.origineUveField = value;
+                this.RaisePropertyChanged("OrigineUve");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string Provenienza {
+            get {
+                return this.provenienzaField;
+            }
+            set {
+                this.provenienzaField = value;
+                this.RaisePropertyChanged("Provenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PaesiProvenienza", Order=7)]
+        public PaesiProvenienza[] PaesiProvenienza {
+            get {
+                return this.paesiProvenienzaField;
+            }
+            set {
+                this.paesiProvenienzaField = value;
+                this.RaisePropertyChanged("PaesiProvenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Varieta", Order=8)]
+        public Cod_ValorePerc[] Varieta {
+            get {
+                return this.varietaField;
+            }
+            set {
+                this.varietaField = value;
+                this.RaisePropertyChanged("Varieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string AltreVarieta {
+            get {
+                return this.altreVarietaField;
+            }
+            set {
+                this.altreVarietaField = value;
+                this.RaisePropertyChanged("AltreVarieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string CodSottozona {
+            get {
+                return this.codSottozonaField;
+            }
+            set {
+                this.codSottozonaField = value;
+                this.RaisePropertyChanged("CodSottozona");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string CodVigna {
+            get {
+                return this.codVignaField;
+            }
+            set {
+                this.codVignaField = value;
+                this.RaisePropertyChanged("CodVigna");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string CodColore {
+            get {
+                return this.codColoreField;
+            }
+            set {
+                this.codColoreField = value;
+                this.RaisePropertyChanged("CodColore");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Menzioni", Order=13)]
+        public Menzioni[] Menzioni {
+            get {
+                return this.menzioniField;
+            }
+            set {
+                this.menzioniField = value;
+                this.RaisePropertyChanged("Menzioni");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string Biologico {
+            get {
+                return this.biologicoField;
+            }
+            set {
+                this.biologicoField = value;
+                this.RaisePropertyChanged("Biologico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public TipoAnnata Annata {
+            get {
+                return this.annataField;
+            }
+            set {
+                this.annataField = value;
+                this.RaisePropertyChanged("Annata");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public decimal MassaVolumica {
+            get {
+                return this.massaVolumicaField;
+            }
+            set {
+                this.massaVolumicaField = value;
+                this.RaisePropertyChanged("MassaVolumica");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MassaVolumicaSpecified {
+            get {
+                return this.massaVolumicaFieldSpecified;
+            }
+            set {
+                this.massaVolumicaFieldSpecified = value;
+                this.RaisePropertyChanged("MassaVolumicaSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public string CodStatoFisico {
+            get {
+                return this.codStatoFisicoField;
+            }
+            set {
+                this.codStatoFisicoField = value;
+                this.RaisePropertyChanged("CodStatoFisico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=18)]
+        public System.DateTime DataCertDOP {
+            get {
+                return this.dataCertDOPField;
+            }
+            set {
+                this.dataCertDOPField = value;
+                this.RaisePropertyChanged("DataCertDOP");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DataCertDOPSpecified {
+            get {
+                return this.dataCertDOPFieldSpecified;
+            }
+            set {
+                this.dataCertDOPFieldSpecified = value;
+                this.RaisePropertyChanged("DataCertDOPSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public string NumCertDOP {
+            get {
+                return this.numCertDOPField;
+            }
+            set {
+                this.numCertDOPField = value;
+                this.RaisePropertyChanged("NumCertDOP");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PraticheEnologiche", Order=20)]
+        public PraticheEnologiche[] PraticheEnologiche {
+            get {
+                return this.praticheEnologicheField;
+            }
+            set {
+                this.praticheEnologicheField = value;
+                this.RaisePropertyChanged("PraticheEnologiche");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public string CodPartita {
+            get {
+                return this.codPartitaField;
+            }
+            set {
+                this.codPartitaField = value;
+                this.RaisePropertyChanged("CodPartita");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class ProdottoImboI : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ProdottoImboIProdImboI1 prodImboI1Field;
+        
+        private string codTenoreZuccField;
+        
+        private decimal titoloAlcolTotField;
+        
+        private bool titoloAlcolTotFieldSpecified;
+        
+        private decimal titoloAlcolPotField;
+        
+        private bool titoloAlcolPotFieldSpecified;
+        
+        private decimal titoloAlcolEffField;
+        
+        private bool titoloAlcolEffFieldSpecified;
+        
+        private decimal quantitaField;
+        
+        private TipoPartitaImbo[] partitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ProdottoImboIProdImboI1 ProdImboI1 {
+            get {
+                return this.prodImboI1Field;
+            }
+            set {
+                this.prodImboI1Field = value;
+                this.RaisePropertyChanged("ProdImboI1");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CodTenoreZucc {
+            get {
+                return this.codTenoreZuccField;
+            }
+            set {
+                this.codTenoreZuccField = value;
+                this.RaisePropertyChanged("CodTenoreZucc");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public decimal TitoloAlcolTot {
+            get {
+                return this.titoloAlcolTotField;
+            }
+            set {
+                this.titoloAlcolTotField = value;
+                this.RaisePropertyChanged("TitoloAlcolTot");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolTotSpecified {
+            get {
+                return this.titoloAlcolTotFieldSpecified;
+            }
+            set {
+                this.titoloAlcolTotFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolTotSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public decimal TitoloAlcolPot {
+            get {
+                return this.titoloAlcolPotField;
+            }
+            set {
+                this.titoloAlcolPotField = value;
+                this.RaisePropertyChanged("TitoloAlcolPot");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolPotSpecified {
+            get {
+                return this.titoloAlcolPotFieldSpecified;
+            }
+            set {
+                this.titoloAlcolPotFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolPotSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public decimal TitoloAlcolEff {
+            get {
+                return this.titoloAlcolEffField;
+            }
+            set {
+                this.titoloAlcolEffField = value;
+                this.RaisePropertyChanged("TitoloAlcolEff");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolEffSpecified {
+            get {
+                return this.titoloAlcolEffFieldSpecified;
+            }
+            set {
+                this.titoloAlcolEffFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolEffSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public decimal Quantita {
+            get {
+                return this.quantitaField;
+            }
+            set {
+                this.quantitaField = value;
+                this.RaisePropertyChanged("Quantita");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Partita", Order=6)]
+        public TipoPartitaImbo[] Partita {
+            get {
+                return this.partitaField;
+            }
+            set {
+                this.partitaField = value;
+                this.RaisePropertyChanged("Partita");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class ProdottoImboIProdImboI1 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodiceProdotto", typeof(CodiceProdotto), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("Designazione", typeof(ProdottoImboB), Order=0)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class ProdottoImboA : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string codCategoriaField;
+        
+        private string attoCertField;
+        
+        private string codClassificazioneField;
+        
+        private string codDopIgpField;
+        
+        private string codEbacchusField;
+        
+        private string origineUveField;
+        
+        private string provenienzaField;
+        
+        private PaesiProvenienza[] paesiProvenienzaField;
+        
+        private string codZonaViticolaField;
+        
+        private Cod_ValorePerc[] varietaField;
+        
+        private string altreVarietaField;
+        
+        private string codSottozonaField;
+        
+        private string codVignaField;
+        
+        private string codColoreField;
+        
+        private Menzioni[] menzioniField;
+        
+        private string biologicoField;
+        
+        private PraticheEnologiche[] praticheEnologicheField;
+        
+        private string codPartitaField;
+        
+        private TipoAnnata annataField;
+        
+        private decimal massaVolumicaField;
+        
+        private bool massaVolumicaFieldSpecified;
+        
+        private string codStatoFisicoField;
+        
+        private System.DateTime dataCertDOPField;
+        
+        private bool dataCertDOPFieldSpecified;
+        
+        private string numCertDOPField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string CodCategoria {
+            get {
+                return this.codCategoriaField;
+            }
+            set {
+                this.codCategoriaField = value;
+                this.RaisePropertyChanged("CodCategoria");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string AttoCert {
+            get {
+                return this.attoCertField;
+            }
+            set {
+                this.attoCertField = value;
+                this.RaisePropertyChanged("AttoCert");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CodClassificazione {
+            get {
+                return this.codClassificazioneField;
+            }
+            set {
+                this.codClassificazioneField = value;
+                this.RaisePropertyChanged("CodClassificazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string CodDopIgp {
+            get {
+                return this.codDopIgpField;
+            }
+            set {
+                this.codDopIgpField = value;
+                this.RaisePropertyChanged("CodDopIgp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string CodEbacchus {
+            get {
+                return this.codEbacchusField;
+            }
+            set {
+                this.codEbacchusField = value;
+                this.RaisePropertyChanged("CodEbacchus");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string OrigineUve {
+            get {
+                return this.origineUveField;
+            }
+            set {
+                this.origineUveField = value;
+                this.RaisePropertyChanged("OrigineUve");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string Provenienza {
+            get {
+                return this.provenienzaField;
+            }
+            set {
+                this.provenienzaField = value;
+                this.RaisePropertyChanged("Provenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PaesiProvenienza", Order=7)]
+        public PaesiProvenienza[] PaesiProvenienza {
+            get {
+                return this.paesiProvenienzaField;
+            }
+            set {
+                this.paesiProvenienzaField = value;
+                this.RaisePropertyChanged("PaesiProvenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string CodZonaViticola {
+            get {
+                return this.codZonaViticolaField;
+            }
+            set {
+                this.codZonaViticolaField = value;
+                this.RaisePropertyChanged("CodZonaViticola");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Varieta", Order=9)]
+        public Cod_ValorePerc[] Varieta {
+            get {
+                return this.varietaField;
+            }
+            set {
+                this.varietaField = value;
+                this.RaisePropertyChanged("Varieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string AltreVarieta {
+            get {
+                return this.altreVarietaField;
+            }
+            set {
+                this.altreVarietaField = value;
+                this.RaisePropertyChanged("AltreVarieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string CodSottozona {
+            get {
+                return this.codSottozonaField;
+            }
+            set {
+                this.codSottozonaField = value;
+                this.RaisePropertyChanged("CodSottozona");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string CodVigna {
+            get {
+                return this.codVignaField;
+            }
+            set {
+                this.codVignaField = value;
+                this.RaisePropertyChanged("CodVigna");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string CodColore {
+            get {
+                return this.codColoreField;
+            }
+            set {
+                this.codColoreField = value;
+                this.RaisePropertyChanged("CodColore");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Menzioni", Order=14)]
+        public Menzioni[] Menzioni {
+            get {
+                return this.menzioniField;
+            }
+            set {
+                this.menzioniField = value;
+                this.RaisePropertyChanged("Menzioni");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public string Biologico {
+            get {
+                return this.biologicoField;
+            }
+            set {
+                this.biologicoField = value;
+                this.RaisePropertyChanged("Biologico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PraticheEnologiche", Order=16)]
+        public PraticheEnologiche[] PraticheEnologiche {
+            get {
+                return this.praticheEnologicheField;
+            }
+            set {
+                this.praticheEnologicheField = value;
+                this.RaisePropertyChanged("PraticheEnologiche");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public string CodPartita {
+            get {
+                return this.codPartitaField;
+            }
+            set {
+                this.codPartitaField = value;
+                this.RaisePropertyChanged("CodPartita");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public TipoAnnata Annata {
+            get {
+                return this.annataField;
+            }
+            set {
+                this.annataField = value;
+                this.RaisePropertyChanged("Annata");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public decimal MassaVolumica {
+            get {
+                return this.massaVolumicaField;
+            }
+            set {
+                this.massaVolumicaField = value;
+                this.RaisePropertyChanged("MassaVolumica");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MassaVolumicaSpecified {
+            get {
+                return this.massaVolumicaFieldSpecified;
+            }
+            set {
+                this.massaVolumicaFieldSpecified = value;
+                this.RaisePropertyChanged("MassaVolumicaSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public string CodStatoFisico {
+            get {
+                return this.codStatoFisicoField;
+            }
+            set {
+                this.codStatoFisicoField = value;
+                this.RaisePropertyChanged("CodStatoFisico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=21)]
+        public System.DateTime DataCertDOP {
+            get {
+                return this.dataCertDOPField;
+            }
+            set {
+                this.dataCertDOPField = value;
+                this.RaisePropertyChanged("DataCertDOP");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DataCertDOPSpecified {
+            get {
+                return this.dataCertDOPFieldSpecified;
+            }
+            set {
+                this.dataCertDOPFieldSpecified = value;
+                this.RaisePropertyChanged("DataCertDOPSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public string NumCertDOP {
+            get {
+                return this.numCertDOPField;
+            }
+            set {
+                this.numCertDOPField = value;
+                this.RaisePropertyChanged("NumCertDOP");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class ProdottoImboS : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ProdottoImboSProdImboS1 prodImboS1Field;
+        
+        private string codTenoreZuccField;
+        
+        private decimal percIgpField;
+
+        private bool percIgpFieldSpecified;
+        
+        private decimal titoloAlcolPotField;
+        
+        private bool titoloAlcolPotFieldSpecified;
+        
+        private decimal titoloAlcolEffField;
+        
+        private bool titoloAlcolEffFieldSpecified;
+        
+        private decimal titoloAlcolTotField;
+        
+        private bool titoloAlcolTotFieldSpecified;
+        
+        private CodRecipiente[] codRecipienteField;
+        
+        private decimal quantitaField;
+        
+        private decimal quantitaPerditaField;
+        
+        private bool quantitaPerditaFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ProdottoImboSProdImboS1 ProdImboS1 {
+            get {
+                return this.prodImboS1Field;
+            }
+            set {
+                this.prodImboS1Field = value;
+                this.RaisePropertyChanged("ProdImboS1");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CodTenoreZucc {
+            get {
+                return this.codTenoreZuccField;
+            }
+            set {
+                this.codTenoreZuccField = value;
+                this.RaisePropertyChanged("CodTenoreZucc");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public decimal PercIgp {
+            get {
+                return this.percIgpField;
+            }
+            set {
+                this.percIgpField = value;
+                this.RaisePropertyChanged("PercIgp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PercIgpSpecified {
+            get {
+                return this.percIgpFieldSpecified;
+            }
+            set {
+                this.percIgpFieldSpecified = value;
+                this.RaisePropertyChanged("PercIgpSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public decimal TitoloAlcolPot {
+            get {
+                return this.titoloAlcolPotField;
+            }
+            set {
+                this.titoloAlcolPotField = value;
+                this.RaisePropertyChanged("TitoloAlcolPot");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolPotSpecified {
+            get {
+                return this.titoloAlcolPotFieldSpecified;
+            }
+            set {
+                this.titoloAlcolPotFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolPotSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public decimal TitoloAlcolEff {
+            get {
+                return this.titoloAlcolEffField;
+            }
+            set {
+                this.titoloAlcolEffField = value;
+                this.RaisePropertyChanged("TitoloAlcolEff");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolEffSpecified {
+            get {
+                return this.titoloAlcolEffFieldSpecified;
+            }
+            set {
+                this.titoloAlcolEffFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolEffSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public decimal TitoloAlcolTot {
+            get {
+                return this.titoloAlcolTotField;
+            }
+            set {
+                this.titoloAlcolTotField = value;
+                this.RaisePropertyChanged("TitoloAlcolTot");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TitoloAlcolTotSpecified {
+            get {
+                return this.titoloAlcolTotFieldSpecified;
+            }
+            set {
+                this.titoloAlcolTotFieldSpecified = value;
+                this.RaisePropertyChanged("TitoloAlcolTotSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodRecipiente", Order=6)]
+        public CodRecipiente[] CodRecipiente {
+            get {
+                return this.codRecipienteField;
+            }
+            set {
+                this.codRecipienteField = value;
+                this.RaisePropertyChanged("CodRecipiente");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public decimal Quantita {
+            get {
+                return this.quantitaField;
+            }
+            set {
+                this.quantitaField = value;
+                this.RaisePropertyChanged("Quantita");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public decimal QuantitaPerdita {
+            get {
+                return this.quantitaPerditaField;
+            }
+            set {
+                this.quantitaPerditaField = value;
+                this.RaisePropertyChanged("QuantitaPerdita");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool QuantitaPerditaSpecified {
+            get {
+                return this.quantitaPerditaFieldSpecified;
+            }
+            set {
+                this.quantitaPerditaFieldSpecified = value;
+                this.RaisePropertyChanged("QuantitaPerditaSpecified");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class ProdottoImboSProdImboS1 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodiceProdotto", typeof(CodiceProdotto), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("Designazione", typeof(ProdottoImboA), Order=0)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,1219 @@
+namespace Gestione_distinte_telematiche.RegVino {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class SfecDesignProd1 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string codCategoriaField;
+        
+        private string attoCertField;
+        
+        private string codClassificazioneField;
+        
+        private string codDopIgpField;
+        
+        private string codEbacchusField;
+        
+        private string origineUveField;
+        
+        private string provenienzaField;
+        
+        private PaesiProvenienza[] paesiProvenienzaField;
+        
+        private string codZonaViticolaField;
+        
+        private string codPartitaField;
+        
+        private Cod_ValorePerc[] varietaField;
+        
+        private string altreVarietaField;
+        
+        private string codSottozonaField;
+        
+        private string codVignaField;
+        
+        private string codColoreField;
+        
+        private Menzioni[] menzioniField;
+        
+        private string biologicoField;
+        
+        private PraticheEnologiche[] praticheEnologicheField;
+        
+        private TipoAnnata annataField;
+        
+        private decimal massaVolumicaField;
+        
+        private bool massaVolumicaFieldSpecified;
+        
+        private string codStatoFisicoField;
+        
+        private System.DateTime dataCertDOPField;
+        
+        private bool dataCertDOPFieldSpecified;
+        
+        private string numCertDOPField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string CodCategoria {
+            get {
+                return this.codCategoriaField;
+            }
+            set {
+                this.codCategoriaField = value;
+                this.RaisePropertyChanged("CodCategoria");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string AttoCert {
+            get {
+                return this.attoCertField;
+            }
+            set {
+                this.attoCertField = value;
+                this.RaisePropertyChanged("AttoCert");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CodClassificazione {
+            get {
+                return this.codClassificazioneField;
+            }
+            set {
+                this.codClassificazioneField = value;
+                this.RaisePropertyChanged("CodClassificazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string CodDopIgp {
+            get {
+                return this.codDopIgpField;
+            }
+            set {
+                this.codDopIgpField = value;
+                this.RaisePropertyChanged("CodDopIgp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string CodEbacchus {
+            get {
+                return this.codEbacchusField;
+            }
+            set {
+                this.codEbacchusField = value;
+                this.RaisePropertyChanged("CodEbacchus");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string OrigineUve {
+            get {
+                return this.origineUveField;
+            }
+            set {
+                this.origineUveField = value;
+                this.RaisePropertyChanged("OrigineUve");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string Provenienza {
+            get {
+                return this.provenienzaField;
+            }
+            set {
+                this.provenienzaField = value;
+                this.RaisePropertyChanged("Provenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PaesiProvenienza", Order=7)]
+        public PaesiProvenienza[] PaesiProvenienza {
+            get {
+                return this.paesiProvenienzaField;
+            }
+            set {
+                this.paesiProvenienzaField = value;
+                this.RaisePropertyChanged("PaesiProvenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string CodZonaViticola {
+            get {
+                return this.codZonaViticolaField;
+            }
+            set {
+                this.codZonaViticolaField = value;
+                this.RaisePropertyChanged("CodZonaViticola");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string CodPartita {
+            get {
+                return this.codPartitaField;
+            }
+            set {
+                this.codPartitaField = value;
+                this.RaisePropertyChanged("CodPartita");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Varieta", Order=10)]
+        public Cod_ValorePerc[] Varieta {
+            get {
+                return this.varietaField;
+            }
+            set {
+                this.varietaField = value;
+                this.RaisePropertyChanged("Varieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string AltreVarieta {
+            get {
+                return this.altreVarietaField;
+            }
+            set {
+                this.altreVarietaField = value;
+                this.RaisePropertyChanged("AltreVarieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string CodSottozona {
+            get {
+                return this.codSottozonaField;
+            }
+            set {
+                this.codSottozonaField = value;
+                this.RaisePropertyChanged("CodSottozona");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string CodVigna {
+            get {
+                return this.codVignaField;
+            }
+            set {
+                this.codVignaField = value;
+                this.RaisePropertyChanged("CodVigna");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string CodColore {
+            get {
+                return this.codColoreField;
+            }
+            set {
+                this.codColoreField = value;
+                this.RaisePropertyChanged("CodColore");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Menzioni", Order=15)]
+        public Menzioni[] Menzioni {
+            get {
+                return this.menzioniField;
+            }
+            set {
+                this.menzioniField = value;
+                this.RaisePropertyChanged("Menzioni");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public string Biologico {
+            get {
+                return this.biologicoField;
+            }
+            set {
+                this.biologicoField = value;
+                this.RaisePropertyChanged("Biologico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PraticheEnologiche", Order=17)]
+        public PraticheEnologiche[] PraticheEnologiche {
+            get {
+                return this.praticheEnologicheField;
+            }
+            set {
+                this.praticheEnologicheField = value;
+                this.RaisePropertyChanged("PraticheEnologiche");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public TipoAnnata Annata {
+            get {
+                return this.annataField;
+            }
+            set {
+                this.annataField = value;
+                this.RaisePropertyChanged("Annata");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public decimal MassaVolumica {
+            get {
+                return this.massaVolumicaField;
+            }
+            set {
+                this.massaVolumicaField = value;
+                this.RaisePropertyChanged("MassaVolumica");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MassaVolumicaSpecified {
+            get {
+                return this.massaVolumicaFieldSpecified;
+            }
+            set {
+                this.massaVolumicaFieldSpecified = value;
+                this.RaisePropertyChanged("MassaVolumicaSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public string CodStatoFisico {
+            get {
+                return this.codStatoFisicoField;
+            }
+            set {
+                this.codStatoFisicoField = value;
+                this.RaisePropertyChanged("CodStatoFisico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=21)]
+        public System.DateTime DataCertDOP {
+            get {
+                return this.dataCertDOPField;
+            }
+            set {
+                this.dataCertDOPField = value;
+                this.RaisePropertyChanged("DataCertDOP");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DataCertDOPSpecified {
+            get {
+                return this.dataCertDOPFieldSpecified;
+            }
+            set {
+                this.dataCertDOPFieldSpecified = value;
+                this.RaisePropertyChanged("DataCertDOPSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public string NumCertDOP {
+            get {
+                return this.numCertDOPField;
+            }
+            set {
+                this.numCertDOPField = value;
+                this.RaisePropertyChanged("NumCertDOP");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class SfecProdotto2 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private SfecProdotto2Prodotto prodottoField;
+        
+        private decimal quantitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public SfecProdotto2Prodotto Prodotto {
+            get {
+                return this.prodottoField;
+            }
+            set {
+                this.prodottoField = value;
+                this.RaisePropertyChanged("Prodotto");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public decimal Quantita {
+            get {
+                return this.quantitaField;
+            }
+            set {
+                this.quantitaField = value;
+                this.RaisePropertyChanged("Quantita");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class SfecProdotto2Prodotto : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodiceProdotto", typeof(CodiceProdotto), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("Designazione", typeof(SfecDesignProd2), Order=0)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class SfecDesignProd2 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string codCategoriaField;
+        
+        private string codClassificazioneField;
+        
+        private string codDopIgpField;
+        
+        private string provenienzaField;
+        
+        private string codZonaViticolaField;
+        
+        private Cod_Valore[] varietaField;
+        
+        private string altreVarietaField;
+        
+        private string codSottozonaField;
+        
+        private string biologicoField;
+        
+        private string codStatoFisicoField;
+        
+        private string attoCertField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string CodCategoria {
+            get {
+                return this.codCategoriaField;
+            }
+            set {
+                this.codCategoriaField = value;
+                this.RaisePropertyChanged("CodCategoria");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CodClassificazione {
+            get {
+                return this.codClassificazioneField;
+            }
+            set {
+                this.codClassificazioneField = value;
+                this.RaisePropertyChanged("CodClassificazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CodDopIgp {
+            get {
+                return this.codDopIgpField;
+            }
+            set {
+                this.codDopIgpField = value;
+                this.RaisePropertyChanged("CodDopIgp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string Provenienza {
+            get {
+                return this.provenienzaField;
+            }
+            set {
+                this.provenienzaField = value;
+                this.RaisePropertyChanged("Provenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string CodZonaViticola {
+            get {
+                return this.codZonaViticolaField;
+            }
+            set {
+                this.codZonaViticolaField = value;
+                this.RaisePropertyChanged("CodZonaViticola");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Varieta", Order=5)]
+        public Cod_Valore[] Varieta {
+            get {
+                return this.varietaField;
+            }
+            set {
+                this.varietaField = value;
+                this.RaisePropertyChanged("Varieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string AltreVarieta {
+            get {
+                return this.altreVarietaField;
+            }
+            set {
+                this.altreVarietaField = value;
+                this.RaisePropertyChanged("AltreVarieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string CodSottozona {
+            get {
+                return this.codSottozonaField;
+            }
+            set {
+                this.codSottozonaField = value;
+                this.RaisePropertyChanged("CodSottozona");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string Biologico {
+            get {
+                return this.biologicoField;
+            }
+            set {
+                this.biologicoField = value;
+                this.RaisePropertyChanged("Biologico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string CodStatoFisico {
+            get {
+                return this.codStatoFisicoField;
+            }
+            set {
+                this.codStatoFisicoField = value;
+                this.RaisePropertyChanged("CodStatoFisico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string AttoCert {
+            get {
+                return this.attoCertField;
+            }
+            set {
+                this.attoCertField = value;
+                this.RaisePropertyChanged("AttoCert");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class SfecProdotto3 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private SfecProdotto3Prodotto prodottoField;
+        
+        private decimal percIgpField;
+        
+        private bool percIgpFieldSpecified;
+        
+        private CodRecipiente[] codRecipienteField;
+        
+        private decimal quantitaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public SfecProdotto3Prodotto Prodotto {
+            get {
+                return this.prodottoField;
+            }
+            set {
+                this.prodottoField = value;
+                this.RaisePropertyChanged("Prodotto");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public decimal PercIgp {
+            get {
+                return this.percIgpField;
+            }
+            set {
+                this.percIgpField = value;
+                this.RaisePropertyChanged("PercIgp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PercIgpSpecified {
+            get {
+                return this.percIgpFieldSpecified;
+            }
+            set {
+                this.percIgpFieldSpecified = value;
+                this.RaisePropertyChanged("PercIgpSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodRecipiente", Order=2)]
+        public CodRecipiente[] CodRecipiente {
+            get {
+                return this.codRecipienteField;
+            }
+            set {
+                this.codRecipienteField = value;
+                this.RaisePropertyChanged("CodRecipiente");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public decimal Quantita {
+            get {
+                return this.quantitaField;
+            }
+            set {
+                this.quantitaField = value;
+                this.RaisePropertyChanged("Quantita");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class SfecProdotto3Prodotto : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodiceProdotto", typeof(CodiceProdotto), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("Designazione", typeof(SfecDesignProd3), Order=0)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class SfecDesignProd3 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string codCategoriaField;
+        
+        private string attoCertField;
+        
+        private string codClassificazioneField;
+        
+        private string codDopIgpField;
+        
+        private string codEbacchusField;
+        
+        private string origineUveField;
+        
+        private string provenienzaField;
+        
+        private PaesiProvenienza[] paesiProvenienzaField;
+        
+        private string codZonaViticolaField;
+        
+        private Cod_ValorePerc[] varietaField;
+        
+        private string altreVarietaField;
+        
+        private string codSottozonaField;
+        
+        private string codVignaField;
+        
+        private string codColoreField;
+        
+        private Menzioni[] menzioniField;
+        
+        private string biologicoField;
+        
+        private PraticheEnologiche[] praticheEnologicheField;
+        
+        private TipoAnnata annataField;
+        
+        private decimal massaVolumicaField;
+        
+        private bool massaVolumicaFieldSpecified;
+        
+        private string codStatoFisicoField;
+        
+        private string codPartitaField;
+        
+        private System.DateTime dataCertDOPField;
+        
+        private bool dataCertDOPFieldSpecified;
+        
+        private string numCertDOPField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string CodCategoria {
+            get {
+                return this.codCategoriaField;
+            }
+            set {
+                this.codCategoriaField = value;
+                this.RaisePropertyChanged("CodCategoria");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string AttoCert {
+            get {
+                return this.attoCertField;
+            }
+            set {
+                this.attoCertField = value;
+                this.RaisePropertyChanged("AttoCert");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CodClassificazione {
+            get {
+                return this.codClassificazioneField;
+            }
+            set {
+                this.codClassificazioneField = value;
+                this.RaisePropertyChanged("CodClassificazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string CodDopIgp {
+            get {
+                return this.codDopIgpField;
+            }
+            set {
+                this.codDopIgpField = value;
+                this.RaisePropertyChanged("CodDopIgp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string CodEbacchus {
+            get {
+                return this.codEbacchusField;
+            }
+            set {
+                this.codEbacchusField = value;
+                this.RaisePropertyChanged("CodEbacchus");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string OrigineUve {
+            get {
+                return this.origineUveField;
+            }
+            set {
+                this.origineUveField = value;
+                this.RaisePropertyChanged("OrigineUve");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string Provenienza {
+            get {
+                return this.provenienzaField;
+            }
+            set {
+                this.provenienzaField = value;
+                this.RaisePropertyChanged("Provenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PaesiProvenienza", Order=7)]
+        public PaesiProvenienza[] PaesiProvenienza {
+            get {
+                return this.paesiProvenienzaField;
+            }
+            set {
+                this.paesiProvenienzaField = value;
+                this.RaisePropertyChanged("PaesiProvenienza");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string CodZonaViticola {
+            get {
+                return this.codZonaViticolaField;
+            }
+            set {
+                this.codZonaViticolaField = value;
+                this.RaisePropertyChanged("CodZonaViticola");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Varieta", Order=9)]
+        public Cod_ValorePerc[] Varieta {
+            get {
+                return this.varietaField;
+            }
+            set {
+                this.varietaField = value;
+                this.RaisePropertyChanged("Varieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string AltreVarieta {
+            get {
+                return this.altreVarietaField;
+            }
+            set {
+                this.altreVarietaField = value;
+                this.RaisePropertyChanged("AltreVarieta");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string CodSottozona {
+            get {
+                return this.codSottozonaField;
+            }
+            set {
+                this.codSottozonaField = value;
+                this.RaisePropertyChanged("CodSottozona");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string CodVigna {
+            get {
+                return this.codVignaField;
+            }
+            set {
+                this.codVignaField = value;
+                this.RaisePropertyChanged("CodVigna");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string CodColore {
+            get {
+                return this.codColoreField;
+            }
+            set {
+                this.codColoreField = value;
+                this.RaisePropertyChanged("CodColore");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Menzioni", Order=14)]
+        public Menzioni[] Menzioni {
+            get {
+                return this.menzioniField;
+            }
+            set {
+                this.menzioniField = value;
+                this.RaisePropertyChanged("Menzioni");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public string Biologico {
+            get {
+                return this.biologicoField;
+            }
+            set {
+                this.biologicoField = value;
+                this.RaisePropertyChanged("Biologico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PraticheEnologiche", Order=16)]
+        public PraticheEnologiche[] PraticheEnologiche {
+            get {
+                return this.praticheEnologicheField;
+            }
+            set {
+                this.praticheEnologicheField = value;
+                this.RaisePropertyChanged("PraticheEnologiche");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public TipoAnnata Annata {
+            get {
+                return this.annataField;
+            }
+            set {
+                this.annataField = value;
+                this.RaisePropertyChanged("Annata");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public decimal MassaVolumica {
+            get {
+                return this.massaVolumicaField;
+            }
+            set {
+                this.massaVolumicaField = value;
+                this.RaisePropertyChanged("MassaVolumica");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MassaVolumicaSpecified {
+            get {
+                return this.massaVolumicaFieldSpecified;
+            }
+            set {
+                this.massaVolumicaFieldSpecified = value;
+                this.RaisePropertyChanged("MassaVolumicaSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public string CodStatoFisico {
+            get {
+                return this.codStatoFisicoField;
+            }
+            set {
+                this.codStatoFisicoField = value;
+                this.RaisePropertyChanged("CodStatoFisico");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public string CodPartita {
+            get {
+                return this.codPartitaField;
+            }
+            set {
+                this.codPartitaField = value;
+                this.RaisePropertyChanged("CodPartita");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=21)]
+        public System.DateTime DataCertDOP {
+            get {
+                return this.dataCertDOPField;
+            }
+            set {
+                this.dataCertDOPField = value;
+                this.RaisePropertyChanged("DataCertDOP");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DataCertDOPSpecified {
+            get {
+                return this.dataCertDOPFieldSpecified;
+            }
+            set {
+                this.dataCertDOPFieldSpecified = value;
+                this.RaisePropertyChanged("DataCertDOPSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public string NumCertDOP {
+            get {
+                return this.numCertDOPField;
+            }
+            set {
+                this.numCertDOPField = value;
+                this.RaisePropertyChanged("NumCertDOP");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cooperazione.sian.it/schema/wsmrga/")]
+    public partial class SpabOperazione : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int numOperazioneField;
+        
+        private System.DateTime dataOperazioneField;
+        
+        private string esoneroDerogaField;
+        
+        private string numGiustificativoField;
+        
+        private System.DateTime dataGiustificativoField;
+        
+        private bool dataGiustificativoFieldSpecified;
+        
+        private string codCommittenteField;
+        
+        private string noteField;
+        
+        private SpabProdotto1[] spabProdotto1Field;
+        
+        private SpabProdotto2 spabProdotto2Field;
+        
+        private SpabProdotto3[] spabProdotto3Field;
+        
+        private SpabProdotto4[] spabProdotto4Field;
+        
+        private SpabProdotto5 spabProdotto5Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int NumOperazione {
+            get {
+                return this.numOperazioneField;
+            }
+            set {
+                this.numOperazioneField = value;
+                this.RaisePropertyChanged("NumOperazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
+        public System.DateTime DataOperazione {
+            get {
+                return this.dataOperazioneField;
+            }
+            set {
+                this.dataOperazioneField = value;
+                this.RaisePropertyChanged("DataOperazione");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string EsoneroDeroga {
+            get {
+                return this.esoneroDerogaField;
+            }
+            set {
+                this.esoneroDerogaField = value;
+                this.RaisePropertyChanged("EsoneroDeroga");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string NumGiustificativo {
+            get {
+                return this.numGiustificativoField;
+            }
+            set {
+                this.numGiustificativoField = value;
+                this.RaisePropertyChanged("NumGiustificativo");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=4)]
+        public System.DateTime DataGiustificativo {
+            get {
+                return this.dataGiustificativoField;
+            }
+            set {
+                this.dataGiustificativoField = value;
+                this.RaisePropertyChanged("DataGiustificativo");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DataGiustificativoSpecified {
+            get {
+                return this.dataGiustificativoFieldSpecified;
+            }
+            set {
+                this.dataGiustificativoFieldSpecified = value;
+                this.RaisePropertyChanged("DataGiustificativoSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string CodCommittente {
+            get {
+                return this.codCommittenteField;
+            }
+            set {
+                this.codCommittenteField = value;
+                this.RaisePropertyChanged("CodCommittente");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string Note {
+            get {
+                return this.noteField;
+            }
+            set {
+                this.noteField = value;
+                this.RaisePropertyChanged("Note");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SpabProdotto1", Order=7)]
+        public SpabProdotto1[] SpabProdotto1 {
+            get {
+                return this.spabProdotto1Field;
+            }
+            set {
+                this.spabProdotto1Field = value;
+                this.RaisePropertyChanged("SpabProdotto1");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public SpabProdotto2 SpabProdotto2 {
+            get {
+                return this.spabProdotto2Field;
+            }
+            set {
+                this.spabProdotto2Field = value;
+                this.RaisePropertyChanged("SpabProdotto2");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SpabProdotto3", Order=9)]
+        public SpabProdotto3[] SpabProdotto3 {
+            get {
+                return this.spabProdotto3Field;
+            }
+            set {
+                this.spabProdotto3Field = value;
+                this.RaisePropertyChanged("SpabProdotto3");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SpabProdotto4", Order=10)]
+        public SpabProdotto4[] SpabProdotto4 {
+            get {
+                return this.spabProdotto4Field;
+            }
+            set {
+                this.spabProdotto4Field = value;
+                this.RaisePropertyChanged("SpabProdotto4");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public SpabProdotto5 SpabProdotto5 {
+            get {
+                return this.spabProdotto5Field;
+            }
+            set {
+                this.spabProdotto5Field = value;
+                this.RaisePropertyChanged("SpabProdotto5");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
