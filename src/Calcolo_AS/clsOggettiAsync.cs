@@ -7,7 +7,7 @@ using Gestione_distinte_telematiche.RegVinoAsync;
 
 namespace Gestione_distinte_telematiche
 {
-    public static class clsOggettiAsync
+    public static partial class clsOggettiAsync
     {
         //--------------------------------------------------------- VIGNE
 

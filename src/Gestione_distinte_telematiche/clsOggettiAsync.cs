@@ -65,7 +65,7 @@ namespace Gestione_distinte_telematiche
 
 
                         clsModulo.UpdateEsito(" WHERE TEINV = '" + CodiceInvio.Replace("'", "''") + "'", "", "", "", "", "", "", "", "", "", "", "", "",
-                        "", Risposta.IdTrasmissione, "", "");
+                        Risposta.IdTrasmissione, "", "");
 
                         clsModulo.InserisciMsgErr("", -1, -1, -1, "AggiornaOperazioni: Codice = " + Risposta.Codice + " - " + Risposta.IdTrasmissione, "", CodiceInvio);
                         clsModulo.LogContenuti("AggiornaOperazioni: CodiceInvio = " + CodiceInvio + " - Messaggio = " + Risposta.Codice + " - " + Risposta.IdTrasmissione);
@@ -107,7 +107,7 @@ namespace Gestione_distinte_telematiche
 
                         
 
-                        clsModulo.UpdateEsito(" WHERE TEINV = '" + CodiceInvio.Replace("'", "''") + "'", "", "", "", "", "", "", "", "", "", "", "", "",
+                        clsModulo.UpdateEsito(" WHERE TEINV = '" + CodiceInvio.Replace("'", "''") + "'", "", "", "", "", "", "", "", "", "", "", "",
                         Risposta.IdTrasmissione, "", "", "");
 
                         clsModulo.InserisciMsgErr("", -1, -1, -1, "InvioOperazioni: Codice = " + Risposta.Codice + " - " + Risposta.IdTrasmissione, "", CodiceInvio);

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Gestione_distinte_telematiche
 {
-    public static class clsSync
+    public static partial class clsSync
     {
         #region cancellazioni
         public static void GetCancVigneSiRPV(string IdTrasmissione)

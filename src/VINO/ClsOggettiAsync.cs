@@ -1,8 +1,6 @@
-using Campi.Stringhe;
 using System;
 using System.Data;
 using Gestione_distinte_telematiche;
-using Gestione_distinte_telematiche.DitteRiconosciute;
 
 /// <summary>
 /// Operazioni regVino

@@ -6,7 +6,6 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Security;
 using System.ServiceModel.Configuration;
-using Gestione_distinte_telematiche.Import;
 
 using SplashScreenThreaded;
 

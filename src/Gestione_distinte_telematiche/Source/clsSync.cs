@@ -7,13 +7,9 @@ using System.Data.Odbc;
 using System.Xml.Serialization;
 
 
-using Gestione_distinte_telematiche.Schemas;
 using Gestione_distinte_telematiche.RegVinoDicProd;
 
-using Gestione_distinte_telematiche.Parametri;
-using Gestione_distinte_telematiche.Destinata;
 using System.ServiceModel;
-using Gestione_distinte_telematiche.Wine;
 
 
 using System.Security.Cryptography.X509Certificates;

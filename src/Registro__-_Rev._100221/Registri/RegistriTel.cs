@@ -1,13 +1,6 @@
 using System;
-using AF160Connection;
-using clsGenerale;
 using Gestione_distinte_telematiche.RegVino;
-using Gestione_distinte_telematiche.AvvaWSDLImpDistTelematiche;
-using Provider;
 using System.Data;
-using ManagedWinapi.Windows;
-using SplashScreenProv;
-using Gestione_distinte_telematiche.Utility;
 using System.Windows.Forms;
 using System.ServiceModel;
 

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace Gestione_distinte_telematiche
 {
-    public static class clsOggettiAsync
+    public static partial class clsOggettiAsync
     {
 
         #region AprtOperazione

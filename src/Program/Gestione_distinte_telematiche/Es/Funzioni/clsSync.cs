@@ -5,7 +5,6 @@ using System.Net.Security;
 using System.ServiceModel;
 using System.ServiceModel.Security;
 using Gestione_distinte_telematiche.RegVino;
-using Gestione_distinte_telematiche.Genera_Distinte;
 using System.Diagnostics;
 using System.ServiceModel.Configuration;
 

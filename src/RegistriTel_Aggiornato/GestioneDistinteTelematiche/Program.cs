@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace Gestione_distinte_telematiche
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            //Punto di ingresso: RegistriTel.exe codInvio operazione ditta (senza argomenti apre le impostazioni)
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            frmMain frm = new frmMain(args);
+            clsModulo.FormPadre = frm;
+            Application.Run(frm);
+        }
+    }
+}
