@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Threading;
+using Xunit;
 
 namespace RegistriTel.Tests
 {
@@ -67,8 +68,26 @@ namespace RegistriTel.Tests
 
         static void ChiudiDialoghi(int pid)
         {
-            foreach (string w in Xdotool("search --pid " + pid + " --onlyvisible --name .").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
-                Xdotool("windowactivate --sync " + w + " key --clearmodifiers Return");
+            foreach (string w in Xdotool("search --name ^OK$").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                Xdotool("mousemove --window " + w + " 5 5 click 1");
+        }
+
+        // attende la finestra (o il controllo) con questo testo e ne restituisce l'id X
+        public static string Finestra(string testo, int secondi = 30)
+        {
+            string w = "";
+            Attendi(() => (w = Xdotool("search --name \"^" + System.Text.RegularExpressions.Regex.Replace(testo, @"[.\[\]{}()*+?^$|\\]", @"\$0") + "$\"")) != "", secondi);
+            Assert.True(w != "", "finestra non trovata: " + testo);
+            return w.Split('\n')[w.Split('\n').Length - 1];
+        }
+
+        public static void Clicca(string testo) => Xdotool("mousemove --window " + Finestra(testo) + " 5 5 click 1");
+
+        public static void Scrivi(string testoAttuale, string nuovo)
+        {
+            Clicca(testoAttuale);
+            Xdotool("key ctrl+a");
+            Xdotool("type --delay 10 \"" + nuovo + "\"");
         }
 
         public static DataTable Sql(string sql)

@@ -15,7 +15,14 @@ namespace Gestione_distinte_telematiche
 
             frmMain frm = new frmMain(args);
             clsModulo.FormPadre = frm;
-            Application.Run(frm);
+            try
+            {
+                Application.Run(frm);
+            }
+            catch (ObjectDisposedException)
+            {
+                //frmMain si chiude già nel Load, a lavoro concluso
+            }
         }
     }
 }
