@@ -7,6 +7,6 @@ avvia_postgres
 [ -f "$ESEGUIBILE" ] && [ -f "$STUB" ] || compila
 avvia_stub
 if [ -z "$DISPLAY" ]; then
-    exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$ESEGUIBILE" "$@"
+    LANG=it_IT.UTF-8 exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$ESEGUIBILE" "$@"
 fi
-exec mono "$ESEGUIBILE" "$@"
+LANG=it_IT.UTF-8 exec mono "$ESEGUIBILE" "$@"

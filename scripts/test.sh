@@ -1,4 +1,5 @@
 #!/bin/bash
+# Il programma gira con la cultura italiana (LANG=it_IT.UTF-8), come sul gestionale.
 # Installa quanto manca, avvia PostgreSQL e lo stand-in SIAN, compila ed esegue i test.
 source "$(dirname "$0")/ambiente.sh"
 installa
@@ -9,7 +10,7 @@ dotnet build tests/RegistriTel.Tests/RegistriTel.Tests.csproj -c Release -v q -n
 ferma_stub
 avvia_stub
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+LANG=it_IT.UTF-8 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
     tests/RegistriTel.Tests/bin/Release/net48/RegistriTel.Tests.dll -parallel none -noshadow | tee /tmp/RegistriTel.Tests.log
 esito=${PIPESTATUS[0]}
 ferma_stub
