@@ -77,10 +77,12 @@ namespace Gestione_distinte_telematiche {
                         }
                         if (drSCDS1["SCD1TAE"].ToString().Trim() != "0") {
                             ScdsProdotto1.TitoloAlcolEff = Convert.ToDecimal(drSCDS1["SCD1TAE"].ToString().Trim());
+                            ScdsProdotto1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("ScdsProdotto1 -> TitoloAlcolEff = " + drSCDS1["SCD1TAE"].ToString().Trim());
                         }
                         if (drSCDS1["SCD1TAT"].ToString().Trim() != "0") {
                             ScdsProdotto1.TitoloAlcolTot = Convert.ToDecimal(drSCDS1["SCD1TAT"].ToString().Trim());
+                            ScdsProdotto1.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("ScdsProdotto1 -> TitoloAlcolTot = " + drSCDS1["SCD1TAT"].ToString().Trim());
                         }
                         Object VetCodRecipiente = GetCodRecipienti(operazione, Convert.ToInt32(drSCDS1["SCD1PRG"].ToString().Trim()), Convert.ToInt32(drSCDS1["SCD1RIG"].ToString().Trim()), CodiceInvioPar);
@@ -407,6 +409,7 @@ namespace Gestione_distinte_telematiche {
                         }
                         if (drSCDS3["SCD3TAE"].ToString().Trim() != "0") {
                             ScdsProdotto3.TitoloAlcolEff = Convert.ToDecimal(drSCDS3["SCD3TAE"].ToString().Trim());
+                            ScdsProdotto3.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("ScdsProdotto3 -> TitoloAlcolEff = " + drSCDS3["SCD3TAE"].ToString().Trim());
                         }
                         if (drSCDS3["SCD3TAT"].ToString().Trim() != "0") {

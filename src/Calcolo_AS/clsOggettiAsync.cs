@@ -53,7 +53,7 @@ namespace Gestione_distinte_telematiche
                             //--- impostazione dei dati della vigna
                             VignaElimina Vigna = new VignaElimina()
                             {
-                                CodVigna = rwcodvigna["VICRE"].ToString().Trim(),
+                                CodVigna = rwcodvigna["VICVI"].ToString().Trim(),
                             };
 
                             clsModulo.LogContenuti("EliminaVigne -> Eliminata CodVigna = " + Vigna.CodVigna);

@@ -81,8 +81,8 @@ namespace Gestione_distinte_telematiche
                         clsModulo.LogContenuti(strAppoggio);
                         if (vetVigneOutput[i].Esito.codice.Equals("V06"))
                         {
-                            clsModulo.UpdateSoggetti(" WHERE SOCSO = '" + EscapeSql(vetVigneOutput[i].CodVigna) + "' AND SOINV = '" + EscapeSql(strInvioInCorso) + "'", "S");
-                            clsModulo.LogContenuti("GetCancVigneSiRPV -> UpdateSoggetti WHERE SOCSO = '" + vetVigneOutput[i].CodVigna + "' Flag = S");
+                            clsModulo.UpdateVigne(" WHERE VICVI = '" + EscapeSql(vetVigneOutput[i].CodVigna) + "' AND VIINV = '" + EscapeSql(strInvioInCorso) + "'", "S");
+                            clsModulo.LogContenuti("GetCancVigneSiRPV -> UpdateVigne WHERE VICVI = '" + vetVigneOutput[i].CodVigna + "' Flag = S");
                         }
                     }
                 }

@@ -204,8 +204,8 @@ namespace Gestione_distinte_telematiche
 						}
 						if (r["IMD2TAE"].ToString().Trim() != "0")
 						{
-							Result.TitoloAlcolTot = Convert.ToDecimal(r["IMD2TAE"].ToString().Trim());
-							Result.TitoloAlcolTotSpecified = true;
+							Result.TitoloAlcolEff = Convert.ToDecimal(r["IMD2TAE"].ToString().Trim());
+							Result.TitoloAlcolEffSpecified = true;
 							clsModulo.LogContenuti("ProdottoImboB -> TitoloAlcolTot = " + r["IMD2TAE"].ToString().Trim());
 						}
 						Result.Quantita = Convert.ToDecimal(r["IMD2QTA"].ToString().Trim());

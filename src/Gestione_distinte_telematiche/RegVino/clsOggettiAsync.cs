@@ -135,6 +135,7 @@ namespace Gestione_distinte_telematiche
                 if (drMIPAAF["MIDGI"].ToString().Trim() != "0")
                 {
                     b.DataGiustificativo = clsModulo.TrasformaDataAs(drMIPAAF["MIDGI"].ToString().Trim());
+                    b.DataGiustificativoSpecified = true;
                     clsModulo.LogContenuti("ElmcOperazione -> DataGiustificativo = " + b.DataGiustificativo.ToString());
                 }
                 if (drMIPAAF["MICOM"].ToString().Trim().Length > 0)

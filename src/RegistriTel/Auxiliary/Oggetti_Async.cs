@@ -42,6 +42,7 @@ namespace Gestione_distinte_telematiche
                 if (drMIPAAF["MIDGI"].ToString().Trim() != "0")
                 {
                     oBabsOperazione.DataGiustificativo = clsModulo.TrasformaDataAs(drMIPAAF["MIDGI"].ToString().Trim());
+                    oBabsOperazione.DataGiustificativoSpecified = true;
 
                     clsModulo.LogContenuti("BabsOperazione -> DataGiustificativo = " + oBabsOperazione.DataGiustificativo.ToString());
                 }
@@ -588,7 +589,7 @@ namespace Gestione_distinte_telematiche
                         if (row["BAD3TAT"].ToString().Trim() != "0")
                         {
                             oBabsProdotto3.TitoloAlcolTot = Convert.ToDecimal(row["BAD3TAT"].ToString().Trim());
-                            oBabsProdotto3.TitoloAlcolEffSpecified = true;
+                            oBabsProdotto3.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("BabsProdotto3 -> TitoloAlcolTot = " + row["BAD3TAT"].ToString().Trim());
 
                         }

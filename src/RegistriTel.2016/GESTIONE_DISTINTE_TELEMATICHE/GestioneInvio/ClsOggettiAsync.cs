@@ -63,7 +63,7 @@ namespace Gestione_distinte_telematiche
                         
                         oCertProdotto1.Quantita = Convert.ToDecimal(drCertp1["CED1QTA"].ToString().Trim());
 
-                        oCertProdotto1.Partita = GetTipoPartiteNoContr(operazione, Convert.ToInt32(drCertp1["CED1PRG"].ToString().Trim()), Convert.ToInt32(drCertp1["CED1PRG"].ToString().Trim()), CodiceInvioPar);
+                        oCertProdotto1.Partita = GetTipoPartiteNoContr(operazione, Convert.ToInt32(drCertp1["CED1PRG"].ToString().Trim()), Convert.ToInt32(drCertp1["CED1RIG"].ToString().Trim()), CodiceInvioPar);
                     
                     }
                 }
@@ -271,7 +271,7 @@ namespace Gestione_distinte_telematiche
                         
                         oCertProdotto2.Quantita = Convert.ToDecimal(drCertp2["CED2QTA"].ToString().Trim());
 
-                        oCertProdotto2.Partita = GetTipoPartite(operazione, Convert.ToInt32(drCertp2["CED2PRG"].ToString().Trim()), Convert.ToInt32(drCertp2["CED2PRG"].ToString().Trim()), CodiceInvioPar);
+                        oCertProdotto2.Partita = GetTipoPartite(operazione, Convert.ToInt32(drCertp2["CED2PRG"].ToString().Trim()), Convert.ToInt32(drCertp2["CED2RIG"].ToString().Trim()), CodiceInvioPar);
                     }
                 }
 

@@ -442,6 +442,7 @@ namespace Gestione_distinte_telematiche
                 if (drMIPAAF["MIDGI"].ToString().Trim() != "0")
                 {
                     ret.DataGiustificativo = clsModulo.TrasformaDataAs(drMIPAAF["MIDGI"].ToString().Trim());
+                    ret.DataGiustificativoSpecified = true;
                     clsModulo.LogContenuti("AardOperazione -> DataGiustificativo = " + ret.DataGiustificativo.ToString());
                 }
                 if (drMIPAAF["MICOM"].ToString().Trim().Length > 0)

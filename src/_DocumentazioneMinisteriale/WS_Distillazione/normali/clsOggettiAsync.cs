@@ -329,7 +329,7 @@ namespace Gestione_distinte_telematiche
                             //Titolo alcolometrico potenziale
                             if (riga["AED1TAP"].ToString().Trim() != "0")
                             {
-                                ap.TitoloAlcolEff = Convert.ToDecimal(riga["AED1TAP"].ToString().Trim());
+                                ap.TitoloAlcolPot = Convert.ToDecimal(riga["AED1TAP"].ToString().Trim());
                                 clsModulo.LogContenuti("AcetProdotto1 -> TitoloAlcolPot = " + riga["AED1TAP"].ToString().Trim());
                             }
                             #endregion

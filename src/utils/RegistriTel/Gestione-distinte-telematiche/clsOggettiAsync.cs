@@ -169,6 +169,7 @@ namespace Gestione_distinte_telematiche
                 if (drMIPAAF["MIDGI"].ToString().Trim() != "0")
                 {
                     SpabOperazione.DataGiustificativo = clsModulo.TrasformaDataAs(drMIPAAF["MIDGI"].ToString().Trim());
+                    SpabOperazione.DataGiustificativoSpecified = true;
                     clsModulo.LogContenuti("SpabOperazione -> DataGiustificativo = " + SpabOperazione.DataGiustificativo.ToString());
 
                 }

@@ -44,6 +44,7 @@ namespace Gestione_distinte_telematiche
                 if (drMIPAAF["MIDGI"].ToString().Trim() != "0")
                 {
                     LielOperazioneX.DataGiustificativo = clsModulo.TrasformaDataAs(drMIPAAF["MIDGI"].ToString().Trim());
+                    LielOperazioneX.DataGiustificativoSpecified = true;
                     clsModulo.LogContenuti("LielOperazione -> DataGiustificativo = " + LielOperazioneX.DataGiustificativo.ToString());
                 }
 
