@@ -942,7 +942,7 @@ namespace Gestione_distinte_telematiche
                 else
                     clsModulo.InserisciMsgErr("", -1, -1, -1, "mvv senza nessun record (GESIT00F) con chiave ->" + Progressivo, "", Progressivo);
             }
-            clsModulo.VisualizzaMessaggi("VISMVVDESTSIRP", Progressivo, "");
+            clsModulo.VisualizzaMessaggi("VISMVVDESTSIRPV", Progressivo, "");
         }
 
         private void RichiestaAccRifMVVRicevuti(string TipoOperazione, string Progressivo, string operazione)

@@ -99,7 +99,7 @@ namespace Gestione_distinte_telematiche
                                             fileMVV = clsModulo.CREA_PDF(responseRichVisualizza.filePdf, "MVV_PER_FTP");
                                             if (PDFMVV.EndsWith(".pdf"))
                                             {
-                                                System.Diagnostics.Process.Start(PDFMVV);
+                                                clsModulo.ANTEPRIMA_PDF(PDFMVV, numMVV);
                                             }
 
                                             System.Windows.Forms.DialogResult l_result = System.Windows.Forms.MessageBox.Show(new System.Windows.Forms.Form { TopMost = true }, "vuoi riarchiviare nel server " + numMVV, "richiesta archiviazione pdf", System.Windows.Forms.MessageBoxButtons.YesNo);

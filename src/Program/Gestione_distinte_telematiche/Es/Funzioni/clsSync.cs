@@ -702,7 +702,7 @@ namespace Gestione_distinte_telematiche
                                 INVIA_PDF_FTP = clsModulo.CREA_PDF(RIS.filePdf, "Richiesta_stampa_MVV");
                                 if (INVIA_PDF_FTP.EndsWith(".pdf"))
                                 {
-                                    clsModulo.ANTEPRIMA_PDF(INVIA_PDF_FTP, PROG_MVV_TELEMATICA);                                    
+                                    clsModulo.ANTEPRIMA_PDF(INVIA_PDF_FTP, NumMVV);                                    
                                 }
                             }
                         }
