@@ -59,6 +59,7 @@ namespace Gestione_distinte_telematiche.SianStub
                 }
                 var b = Encoding.UTF8.GetBytes(risposta);
                 c.Response.ContentType = "text/xml; charset=utf-8";
+                c.Response.KeepAlive = false;
                 c.Response.OutputStream.Write(b, 0, b.Length);
                 c.Response.Close();
             }

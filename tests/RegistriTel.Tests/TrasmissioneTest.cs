@@ -226,8 +226,8 @@ namespace RegistriTel.Tests
                 Assert.Equal("2025-01-10", op.Tutti("DataOperazione").Single().Value.Substring(0, 10));
                 Assert.True(Registro.NumeroProdotti(codice) == op.Tutti("CodPrimario").Count(c => c.Value == "VINO01"), codice + ": prodotti " + op);
             }
-            string Valore(string codice, string prodotto, string campo) =>
-                operazioni.Single(o => o.Key.StartsWith(codice)).Value.Tutti(prodotto).Single().Elements().Single(e => e.Name.LocalName == campo).Value;
+            XElement Op(string codice) => operazioni.Single(o => o.Key.StartsWith(codice)).Value;
+            string Valore(string codice, string prodotto, string campo) => Op(codice).Tutti(prodotto).Single().Elements().Single(e => e.Name.LocalName == campo).Value;
             Assert.Equal("12.25", Valore("ACET", "AcetProdotto1", "TitoloAlcolPot"));
             Assert.Equal("11.5", Valore("ACET", "AcetProdotto1", "TitoloAlcolEff"));
             Assert.Equal("11.5", Valore("IMBO", "ProdImboI", "TitoloAlcolEff"));
@@ -236,11 +236,11 @@ namespace RegistriTel.Tests
             Assert.Equal("11.5", Valore("SCDS", "ScdsProdotto1", "TitoloAlcolEff"));
             Assert.Equal("13.75", Valore("SCDS", "ScdsProdotto1", "TitoloAlcolTot"));
             Assert.Equal("11.5", Valore("SCDS", "ScdsProdotto3", "TitoloAlcolEff"));
+            // la partita della riga del prodotto (TIPOPA per progressivo e riga)
             foreach (var prodotto in new[] { "CertProdotto1", "CertProdotto2" })
-                Assert.Equal("L" + (71001 + Array.IndexOf(Registro.Codici, "CERT")), Valore("CERT", prodotto, "Partita").Trim() == "" ? "" :
-                    operazioni.Single(o => o.Key.StartsWith("CERT")).Value.Tutti(prodotto).Single().Tutti("Lotto").Single().Value);
+                Assert.Equal("L" + (71001 + Array.IndexOf(Registro.Codici, "CERT")), Op("CERT").Tutti(prodotto).Single().Tutti("Lotto").Single().Value);
             foreach (var codice in new[] { "AARD", "BABS", "ELMC", "LIEL", "SPAB" })
-                Assert.True(operazioni.Single(o => o.Key.StartsWith(codice)).Value.Tutti("DataGiustificativo").Any(d => d.Value.StartsWith("2025-01-05")), codice);
+                Assert.StartsWith("2025-01-05", Op(codice).Elements().Single(e => e.Name.LocalName == "DataGiustificativo").Value);
         }
 
         [Fact]
