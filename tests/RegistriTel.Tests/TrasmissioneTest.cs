@@ -292,6 +292,7 @@ namespace RegistriTel.Tests
         [Fact]
         public void CancellazioneAziendaEdEsito()
         {
+            Programma.Sql("DELETE FROM ditta1.TESIT00F"); // CA prende le credenziali dalla prima riga di TESIT00F
             Registro.Invio("TRACA");
             DataRow primo = Programma.Sql("SELECT * FROM ditta1.TESIT00F").Rows[0];
             var (log, r) = Registro.Esegui("CA", "T", Programma.Ditta);
