@@ -45,7 +45,7 @@ namespace RegistriTel.Tests
                 DateTime limite = DateTime.Now.AddSeconds(180);
                 while (!p.WaitForExit(1000))
                 {
-                    ChiudiDialoghi(p.Id);
+                    ChiudiDialoghi();
                     if (DateTime.Now > limite)
                     {
                         p.Kill();
@@ -66,7 +66,7 @@ namespace RegistriTel.Tests
             }
         }
 
-        static void ChiudiDialoghi(int pid)
+        static void ChiudiDialoghi()
         {
             foreach (string w in Xdotool("search --name ^OK$").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
                 Xdotool("mousemove --window " + w + " 5 5 click 1");
