@@ -648,6 +648,7 @@ namespace Gestione_distinte_telematiche
                 }
                 else
                     clsModulo.LogContenuti("InvioAggVasiVinari -> Non ci sono vasi vinari col Codice Invio = " + ProgressivoAs);
+                ok = true;
             }
             catch (Exception exc)
             {

@@ -198,7 +198,7 @@ namespace Gestione_distinte_telematiche
 
 
 
-                        if (dtr["ARD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dtr["ARD1PIG"].ToString().Trim()) != 0)
                         {
                             PRDB.PercIgp = Convert.ToDecimal(Convert.ToDecimal(dtr["ARD1PIG"].ToString().Trim()));
                             PRDB.PercIgpSpecified = true;
@@ -211,7 +211,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("ProdottoBase -> MetodoPE = " + PRDB.MetodoPE);
                         }
 
-                        if (dtr["ARD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dtr["ARD1TAT"].ToString().Trim()) != 0)
                         {
                             PRDB.TitoloAlcolTot = Convert.ToDecimal(dtr["ARD1TAT"].ToString().ToString().Trim());
                             clsModulo.LogContenuti("ProdottoBase -> TitoloAlcolTot = " + dtr["ARD1TAT"].ToString().ToString().Trim());
@@ -358,7 +358,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("ProdottoARMC1 -> Annata Codice = " + Prodotto.Annata.Codice.ToString());
                         }
 
-                        if (dtr["AR" + NumTab + "1MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dtr["AR" + NumTab + "1MAV"].ToString().Trim()) != 0)
                         {
                             Prodotto.MassaVolumica = Convert.ToDecimal(dtr["AR" + NumTab + "1MAV"].ToString().Trim());
                             Prodotto.MassaVolumicaSpecified = true;
