@@ -199,7 +199,7 @@ namespace Gestione_distinte_telematiche
 					Scrivi_QDPF000F(QUPRG, QUISR, QUNDI, QUCFS_F, QURSO_F, QUCOG_F, QUNOM_F, QUCFS_D, QURSO_D, QUCOG_D, QUNOM_D, QUTVI, QUQTA);
 
 					//VinoDop
-					for (int d=0;d<fDQF.ProdottoDoig.Length ; d++)
+					for (int d=0;fDQF.ProdottoDoig!=null && d<fDQF.ProdottoDoig.Length ; d++)
 					{
 						ProdottoDoig Doig = new ProdottoDoig();
 						Doig = fDQF.ProdottoDoig[d];

@@ -207,6 +207,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetCancOperSiRPV -> Client.GetCancOperSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -339,6 +340,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetVigneSiRPV -> Client.GetVigneSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -447,6 +449,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetVasiSiRPV -> Client.GetVasiSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -547,6 +550,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetCancVasiSiRPV -> Client.GetCancVasiSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -652,6 +656,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetSoggSiRPV -> Client.GetSoggSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -753,6 +758,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetCancSoggSiRPV -> Client.GetCancSoggSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)

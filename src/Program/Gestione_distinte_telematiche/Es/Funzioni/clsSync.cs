@@ -96,6 +96,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        ris = null;
                         clsModulo.XML_Invio(ChiudiCampagnasiRPV, "Richiesta_Chiusura_Campagna");
                         String msg = null;
                         String codiceMsg = "";
@@ -216,6 +217,7 @@ namespace Gestione_distinte_telematiche
                         {
                             try
                             {
+                                RIS = null;
                                 string PathPdf = clsModulo.getPathPrg() + "\\XML\\" + "Richiesta_inserimento_convalida_MVV" + ".pdf";
                                 clsModulo.CANCELLA_PDF(PathPdf);
 
@@ -366,6 +368,7 @@ namespace Gestione_distinte_telematiche
                         {
                             try
                             {
+                                RIS = null;
                                 string PathPdf = clsModulo.getPathPrg() + "\\XML\\" + "Richiesta_stampa_MVV" + ".pdf";
                                 clsModulo.CANCELLA_PDF(PathPdf);
 
@@ -463,6 +466,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        RIS = null;
                         string PathPdf = clsModulo.getPathPrg() + "\\XML\\" + "Richiesta_stampa_MVV" + ".pdf";
                         clsModulo.CANCELLA_PDF(PathPdf);
 
@@ -589,6 +593,7 @@ namespace Gestione_distinte_telematiche
                         {
                             try
                             {
+                                RIS = null;
 
                                 clsModulo.XML_Invio(StampaMvvsiRPV, "Richiesta_Stampa_MVV");
                                 Esito_MVV_Telematica = null;
@@ -688,6 +693,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        RIS = null;
 
                         clsModulo.XML_Invio(StampaMvvsiRPV, "Richiesta_Stampa_MVV");
                         Esito_MVV_Telematica = null;
