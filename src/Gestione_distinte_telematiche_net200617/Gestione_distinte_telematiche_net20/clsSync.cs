@@ -76,6 +76,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetOperSiRP -> Client.GetOperSiRPV", CodiceInvio);
+                        getOperOutput = null;
                     }
 
                     if (getOperOutput.Esito != null)
