@@ -123,7 +123,7 @@ namespace Gestione_distinte_telematiche
                         clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in chiusura campagna " + ex.Message, "", Progressivo);
                         clsModulo.LogException(ex, "ChiudiCampagnaPrecSiRPV -> Client.ChiudiCampagnaPrecSiRPV", "");
                     }
-                    if (ris.Esito != null)
+                    if (ris != null && ris.Esito != null)
                     {
                         if (ris.Esito.codice == "000")
                             inviaAgain = true;
@@ -137,7 +137,7 @@ namespace Gestione_distinte_telematiche
                 //adesso = sottraggo la data iniziale a quella finale                   
                 int time = (DateTime.Now - adesso).Minutes;
                 clsModulo.LogContenuti("FINE chiamata Client.ChiudiCampagnaPrecSiRPV ci ha messo " + time.ToString() + " minuti");
-                if (ris.Esito != null)
+                if (ris != null && ris.Esito != null)
                 {
                     string MsgEsito = "ChiudiCampagnaPrecSiRPV -> Esito Generale: " + ris.Esito.codice + " " + ris.Esito.messaggio;
                     clsModulo.LogContenuti("ChiudiCampagnaPrecSiRPV -> Messaggio Esito Generale: " + MsgEsito);
@@ -273,7 +273,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in inserimento validazione MVV " + ex.Message, "", Progressivo);
                                 clsModulo.LogException(ex, "MVVSiRPV -> Client.MVVSiRPV", "");
                             }
-                            if (RIS.Esito != null)
+                            if (RIS != null && RIS.Esito != null)
                             {
                                 if (RIS.Esito.codice == "000")
                                     inviaAgain = true;
@@ -287,7 +287,7 @@ namespace Gestione_distinte_telematiche
                         //adesso = sottraggo la data iniziale a quella finale                   
                         int time = (DateTime.Now - adesso).Minutes;
                         clsModulo.LogContenuti("FINE chiamata Client.MVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                        if (RIS.Esito != null)
+                        if (RIS != null && RIS.Esito != null)
                         {
                             string MsgEsito = "MVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                             clsModulo.XML_Invio(RIS, "output_inserimento_convalida_MVV");
@@ -395,7 +395,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in annullamento MVV " + ex.Message, "", Progressivo);
                                 clsModulo.LogException(ex, "AnnMVVSiRPVInput -> Client.AnnMVVSiRPVInput", "");
                             }
-                            if (RIS.Esito != null)
+                            if (RIS != null && RIS.Esito != null)
                             {
                                 if (RIS.Esito.codice == "000")
                                     inviaAgain = true;
@@ -409,7 +409,7 @@ namespace Gestione_distinte_telematiche
                         //adesso = sottraggo la data iniziale a quella finale                   
                         int time = (DateTime.Now - adesso).Minutes;
                         clsModulo.LogContenuti("FINE chiamata Client.AnnMVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                        if (RIS.Esito != null)
+                        if (RIS != null && RIS.Esito != null)
                         {
                             string MsgEsito = "AnnMVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                             clsModulo.LogContenuti("AnnMVVSiRPV-> Messaggio Esito Generale: " + MsgEsito);
@@ -492,7 +492,7 @@ namespace Gestione_distinte_telematiche
                         clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in annullamento MVV " + ex.Message, "", Progressivo);
                         clsModulo.LogException(ex, "AnnMVVSiRPVInput -> Client.AnnMVVSiRPVInput", "");
                     }
-                    if (RIS.Esito != null)
+                    if (RIS != null && RIS.Esito != null)
                     {
                         if (RIS.Esito.codice == "000")
                             inviaAgain = true;
@@ -506,7 +506,7 @@ namespace Gestione_distinte_telematiche
                 //adesso = sottraggo la data iniziale a quella finale                   
                 int time = (DateTime.Now - adesso).Minutes;
                 clsModulo.LogContenuti("FINE chiamata Client.AnnMVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                if (RIS.Esito != null)
+                if (RIS != null && RIS.Esito != null)
                 {
                     string MsgEsito = "AnnMVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                     clsModulo.LogContenuti("AnnMVVSiRPV-> Messaggio Esito Generale: " + MsgEsito);
@@ -621,7 +621,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in annullamento MVV " + ex.Message, "", Progressivo);
                                 clsModulo.LogException(ex, "AnnMVVSiRPVInput -> Client.AnnMVVSiRPVInput", "");
                             }
-                            if (RIS.Esito != null)
+                            if (RIS != null && RIS.Esito != null)
                             {
                                 if (RIS.Esito.codice == "000")
                                     inviaAgain = true;
@@ -635,7 +635,7 @@ namespace Gestione_distinte_telematiche
                         //adesso = sottraggo la data iniziale a quella finale                   
                         int time = (DateTime.Now - adesso).Minutes;
                         clsModulo.LogContenuti("FINE chiamata Client.PrnMVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                        if (RIS.Esito != null)
+                        if (RIS != null && RIS.Esito != null)
                         {
                             string MsgEsito = "PrnMVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                             clsModulo.LogContenuti("PrnMVVSiRPV-> Messaggio Esito Generale: " + MsgEsito);
@@ -718,7 +718,7 @@ namespace Gestione_distinte_telematiche
                         clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in annullamento MVV " + ex.Message, "", Progressivo);
                         clsModulo.LogException(ex, "AnnMVVSiRPVInput -> Client.AnnMVVSiRPVInput", "");
                     }
-                    if (RIS.Esito != null)
+                    if (RIS != null && RIS.Esito != null)
                     {
                         if (RIS.Esito.codice == "000")
                             inviaAgain = true;
@@ -732,7 +732,7 @@ namespace Gestione_distinte_telematiche
                 //adesso = sottraggo la data iniziale a quella finale                   
                 int time = (DateTime.Now - adesso).Minutes;
                 clsModulo.LogContenuti("FINE chiamata Client.PrnMVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                if (RIS.Esito != null)
+                if (RIS != null && RIS.Esito != null)
                 {
                     string MsgEsito = "PrnMVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                     clsModulo.LogContenuti("PrnMVVSiRPV-> Messaggio Esito Generale: " + MsgEsito);
