@@ -123,8 +123,11 @@ namespace Gestione_distinte_telematiche
                         object vetPraticheEnologiche = GetPraticheEnologiche(drDolcDesignProd3["DO31OPE"].ToString().Trim(),
                           Convert.ToInt32(drDolcDesignProd3["DO31PRG"].ToString().Trim()),
                           Convert.ToInt32(drDolcDesignProd3["DO31RIG"].ToString().Trim()), CodiceInvioPar);
-                        dolcDesignProd3.PraticheEnologiche = (PraticheEnologiche[])vetPraticheEnologiche;
-                        clsModulo.LogContenuti("DolcDesignProd3 -> Nr. PraticheEnologiche = " + dolcDesignProd3.PraticheEnologiche.Length.ToString());
+                        if (vetPraticheEnologiche != null)
+                        {
+                            dolcDesignProd3.PraticheEnologiche = (PraticheEnologiche[])vetPraticheEnologiche;
+                            clsModulo.LogContenuti("DolcDesignProd3 -> Nr. PraticheEnologiche = " + dolcDesignProd3.PraticheEnologiche.Length.ToString());
+                        }
 
                         object vetTipoAnnata = GetTipoAnna(drDolcDesignProd3["DO31OPE"].ToString().Trim(),
                            Convert.ToInt32(drDolcDesignProd3["DO31PRG"].ToString().Trim()),
