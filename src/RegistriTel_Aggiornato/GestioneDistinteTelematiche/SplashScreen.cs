@@ -9,6 +9,7 @@ namespace SplashScreenThreaded
         private static SplashScreenForm sf;
         private static string testata = "";
         private static string stato = "";
+        private static volatile bool chiusuraRichiesta = false;
 
         public static void ShowSplashScreen()
         {
@@ -20,9 +21,12 @@ namespace SplashScreenThreaded
                 form.lblTestata.Text = testata;
                 form.lblStato.Text = stato;
                 sf = form;
+                if (chiusuraRichiesta)
+                    form.BeginInvoke(new MethodInvoker(() => { if (!form.IsDisposed) form.Close(); }));
             };
             Application.Run(form);
             sf = null;
+            chiusuraRichiesta = false;
         }
 
         public static void UdpateTestataText(string testo)
@@ -39,6 +43,7 @@ namespace SplashScreenThreaded
 
         public static void CloseSplashScreen()
         {
+            chiusuraRichiesta = true;
             Aggiorna(f => f.Close());
         }
 
