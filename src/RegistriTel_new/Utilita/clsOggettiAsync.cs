@@ -445,8 +445,11 @@ namespace Gestione_distinte_telematiche
                         object arrobjPratEnol = GetPraticheEnologiche(drAprtDesign["AP11OPE"].ToString().Trim(),
                           Convert.ToInt32(drAprtDesign["AP11PRG"].ToString().Trim()),
                           Convert.ToInt32(drAprtDesign["AP11RIG"].ToString().Trim()), CodiceInvioPar);
-                        objAprtDes.PraticheEnologiche = (PraticheEnologiche[])arrobjPratEnol;
-                        clsModulo.LogContenuti("AprtDesignProd1 -> Nr. PraticheEnologiche = " + objAprtDes.PraticheEnologiche.Length.ToString());
+                        if (arrobjPratEnol != null)
+                        {
+                            objAprtDes.PraticheEnologiche = (PraticheEnologiche[])arrobjPratEnol;
+                            clsModulo.LogContenuti("AprtDesignProd1 -> Nr. PraticheEnologiche = " + objAprtDes.PraticheEnologiche.Length.ToString());
+                        }
                         if (drAprtDesign["AP11CIP"].ToString().Trim().Length > 0)
                         {
                             objAprtDes.CodPartita = drAprtDesign["AP11CIP"].ToString().Trim();
