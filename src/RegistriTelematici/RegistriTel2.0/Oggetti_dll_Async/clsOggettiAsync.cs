@@ -145,7 +145,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("GetProdottoARMC2 -> Biologico = " + Prodotto.Biologico);
                         }
 
-                        if (dtr["AR21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dtr["AR21MAV"].ToString().Trim()) != 0)
                         {
                             Prodotto.MassaVolumica = Convert.ToDecimal(dtr["AR21MAV"].ToString().Trim());
                             Prodotto.MassaVolumicaSpecified = true;
