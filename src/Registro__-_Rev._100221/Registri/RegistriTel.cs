@@ -384,8 +384,11 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("AvltaDesignProd1 -> Biologico = " + varAvltDesignProd1.Biologico);
                         }
                         varObj = GetPraticheEnologiche(DRTemp["AV11OPE"].ToString().Trim(), Convert.ToInt32(DRTemp["AV11PRG"].ToString().Trim()), Convert.ToInt32(DRTemp["AV11RIG"].ToString().Trim()), CodiceInvioPar);
-                        varAvltDesignProd1.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])varObj;
-                        clsModulo.LogContenuti("AvltDesignProd1 -> Nr. PraticheEnologiche = " + varAvltDesignProd1.PraticheEnologiche.Length.ToString());
+                        if (varObj != null)
+                        {
+                            varAvltDesignProd1.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])varObj;
+                            clsModulo.LogContenuti("AvltDesignProd1 -> Nr. PraticheEnologiche = " + varAvltDesignProd1.PraticheEnologiche.Length.ToString());
+                        }
 
                         varObj = GetTipoAnna(DRTemp["AV11OPE"].ToString().Trim(), Convert.ToInt32(DRTemp["AV11PRG"].ToString().Trim()), Convert.ToInt32(DRTemp["AV11RIG"].ToString().Trim()), CodiceInvioPar);
                         if (varObj != null)
