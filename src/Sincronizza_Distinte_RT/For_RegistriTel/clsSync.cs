@@ -79,6 +79,7 @@ namespace Gestione_distinte_telematiche
                         {
                             try
                             {
+                                responseRichVisualizza = null;
                                 clsModulo.XML_Invio(InputRichVisualizza, "Richiesta_Stampa_MVV");
                                 ErrMessage = null;
                                 CodErr = "";
@@ -119,7 +120,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.LogException(ex, "PrnMVVSiRPVInput -> Client.PrnMVVSiRPVInput", "");
 
                             }
-                            if (responseRichVisualizza.Esito != null)
+                            if (responseRichVisualizza != null && responseRichVisualizza.Esito != null)
                             {
                                 if (responseRichVisualizza.Esito.codice == "000")
                                     continua = true;
@@ -133,7 +134,7 @@ namespace Gestione_distinte_telematiche
                         int minut = (DateTime.Now - iniziosincro).Minutes;
                         clsModulo.LogContenuti("FINE chiamata Client.PrnMVVSiRPV ci ha messo " + minut.ToString() + " minuti");
 
-                        if (responseRichVisualizza.Esito != null)
+                        if (responseRichVisualizza != null && responseRichVisualizza.Esito != null)
                         {
                             string loggg = "PrnMVVSiRPV -> Esito Generale: " + responseRichVisualizza.Esito.codice + " " + responseRichVisualizza.Esito.messaggio;
                             clsModulo.LogContenuti("PrnMVVSiRPV-> Messaggio Esito Generale: " + loggg);
@@ -210,6 +211,7 @@ namespace Gestione_distinte_telematiche
                         {
                             try
                             {
+                                responseRichVisualizza = null;
                                 clsModulo.XML_Invio(InputRichVisualizza, "Richiesta_Stampa_MVV");
                                 ErrMessage = null;
                                 CodErr = "";
@@ -224,6 +226,10 @@ namespace Gestione_distinte_telematiche
                                         if (CodErr.Equals("012"))
                                         {
                                             PDFMVV = clsModulo.CREA_PDF(responseRichVisualizza.filePdf, "Richiesta_stampa_MVV");
+                                            if (PDFMVV.EndsWith(".pdf"))
+                                            {
+                                                clsModulo.ANTEPRIMA_PDF(PDFMVV, numMVV);
+                                            }
                                         }
                                     }
                                 }
@@ -236,7 +242,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.LogException(ex, "PrnMVVSiRPVInput -> Client.PrnMVVSiRPVInput", "");
 
                             }
-                            if (responseRichVisualizza.Esito != null)
+                            if (responseRichVisualizza != null && responseRichVisualizza.Esito != null)
                             {
                                 if (responseRichVisualizza.Esito.codice == "000")
                                     continua = true;
@@ -250,7 +256,7 @@ namespace Gestione_distinte_telematiche
                         int minut = (DateTime.Now - iniziosincro).Minutes;
                         clsModulo.LogContenuti("FINE chiamata Client.PrnMVVSiRPV ci ha messo " + minut.ToString() + " minuti");
 
-                        if (responseRichVisualizza.Esito != null)
+                        if (responseRichVisualizza != null && responseRichVisualizza.Esito != null)
                         {
                             string loggg = "PrnMVVSiRPV -> Esito Generale: " + responseRichVisualizza.Esito.codice + " " + responseRichVisualizza.Esito.messaggio;
                             clsModulo.LogContenuti("PrnMVVSiRPV-> Messaggio Esito Generale: " + loggg);
@@ -318,6 +324,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        responseRichVisualizza = null;
                         clsModulo.XML_Invio(InputRichVisualizza, "Richiesta_MVV_Ricevuti");
                         ErrMessage = null;
                         CodErr = "";
@@ -411,7 +418,7 @@ namespace Gestione_distinte_telematiche
                         clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in acquisizione MVV ricevuti " + ex.Message, "", Progressivo);
                         clsModulo.LogException(ex, "VisMVVDestSiRPVInput -> Client.VisMVVDestSiRPVInput", "");
                     }
-                    if (responseRichVisualizza.Esito != null)
+                    if (responseRichVisualizza != null && responseRichVisualizza.Esito != null)
                     {
                         if (responseRichVisualizza.Esito.codice == "000")
                             continua = true;
@@ -425,7 +432,7 @@ namespace Gestione_distinte_telematiche
                 int minut = (DateTime.Now - iniziosincro).Minutes;
                 clsModulo.LogContenuti("FINE chiamata Client.VisMVVDestSiRPt ci ha messo " + minut.ToString() + " minuti");
 
-                if (responseRichVisualizza.Esito != null)
+                if (responseRichVisualizza != null && responseRichVisualizza.Esito != null)
                 {
                     string loggg = "VisMVVDestSiRPV -> Esito Generale: " + responseRichVisualizza.Esito.codice + " " + responseRichVisualizza.Esito.messaggio;
                     clsModulo.LogContenuti("VisMVVDestSiRPV-> Messaggio Esito Generale: " + loggg);
@@ -535,6 +542,7 @@ namespace Gestione_distinte_telematiche
                         {
                             try
                             {
+                                responseRichVisualizza = null;
                                 clsModulo.XML_Invio(InputRichVisualizza, "Richiesta_acc_rif_MVV_ricevuti");
                                 ErrMessage = null;
                                 CodErr = "";
@@ -569,7 +577,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.LogException(ex, "INSRICMVVSIRPV -> Client.InsRicMvvSiRPV", "");
 
                             }
-                            if (responseRichVisualizza.Esito != null)
+                            if (responseRichVisualizza != null && responseRichVisualizza.Esito != null)
                             {
                                 if (responseRichVisualizza.Esito.codice == "000")
                                     continua = true;
@@ -583,7 +591,7 @@ namespace Gestione_distinte_telematiche
                         int minut = (DateTime.Now - iniziosincro).Minutes;
                         clsModulo.LogContenuti("FINE chiamata Client.InsRicMvvSiRPV ci ha messo " + minut.ToString() + " minuti");
 
-                        if (responseRichVisualizza.Esito != null)
+                        if (responseRichVisualizza != null && responseRichVisualizza.Esito != null)
                         {
                             string loggg = "InsRicMvvSiRPV -> Esito Generale: " + responseRichVisualizza.Esito.codice + " " + responseRichVisualizza.Esito.messaggio;
                             clsModulo.LogContenuti("InsRicMvvSiRPV -> Messaggio Esito Generale: " + loggg);
