@@ -434,7 +434,7 @@ namespace Gestione_distinte_telematiche
 
             try
             {
-                System.Data.DataTable dtUSSD = clsModulo.datiTabODBC("SELECT * FROM " + clsModulo.ditta.Trim() + ".USSDD1" + clsModulo.SuffissoVista + " WHERE USD1PRG = " + progressivo.ToString());
+                System.Data.DataTable dtUSSD = clsModulo.datiTabODBC("SELECT * FROM " + clsModulo.ditta.Trim() + ".USSDD1" + clsModulo.SuffissoVista + " WHERE USD1OPE = '" + operazione.Trim().Replace("'", "''") + "' AND USD1PRG = " + progressivo.ToString());
 
                 if (dtUSSD != null)
                 {
