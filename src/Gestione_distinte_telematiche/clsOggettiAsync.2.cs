@@ -369,8 +369,11 @@ namespace Gestione_distinte_telematiche
                         }
                         // Pratiche enologiche applicate al prodotto Invio
                         object PratIn = GetPraticheEnologiche(TabDisaD11.Rows[0]["DS11OPE"].ToString().Trim(), Convert.ToInt32(TabDisaD11.Rows[0]["DS11PRG"].ToString().Trim()), Convert.ToInt32(TabDisaD11.Rows[0]["DS11RIG"].ToString().Trim()), CodiceInvioPar);
-                        DisaD11.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])PratIn;
-                        clsModulo.LogContenuti("DisaDesignProd1 -> Nr. PraticheEnologiche = " + DisaD11.PraticheEnologiche.Length.ToString());
+                        if (PratIn != null)
+                        {
+                            DisaD11.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])PratIn;
+                            clsModulo.LogContenuti("DisaDesignProd1 -> Nr. PraticheEnologiche = " + DisaD11.PraticheEnologiche.Length.ToString());
+                        }
                         // Annata Invio
                         object AnnataIn = GetTipoAnna(TabDisaD11.Rows[0]["DS11OPE"].ToString().Trim(), Convert.ToInt32(TabDisaD11.Rows[0]["DS11PRG"].ToString().Trim()), Convert.ToInt32(TabDisaD11.Rows[0]["DS11RIG"].ToString().Trim()), CodiceInvioPar);
                         if (AnnataIn != null)

@@ -124,8 +124,11 @@ namespace Gestione_distinte_telematiche
 
                         object oPraticheEnologiche = GetPraticheEnologiche(drDisaDesignProd3["DS31OPE"].ToString().Trim(), Convert.ToInt32(drDisaDesignProd3["DS31PRG"].ToString().Trim()),
                                                             Convert.ToInt32(drDisaDesignProd3["DS31RIG"].ToString().Trim()), CodiceInvioPar);
-                        raDisaDesignProd3.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])oPraticheEnologiche;
-                        clsModulo.LogContenuti("DisaDesignProd3 -> Nr. PraticheEnologiche = " + raDisaDesignProd3.PraticheEnologiche.Length.ToString());
+                        if (oPraticheEnologiche != null)
+                        {
+                            raDisaDesignProd3.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])oPraticheEnologiche;
+                            clsModulo.LogContenuti("DisaDesignProd3 -> Nr. PraticheEnologiche = " + raDisaDesignProd3.PraticheEnologiche.Length.ToString());
+                        }
 
                         object oTipoAnna = GetTipoAnna(drDisaDesignProd3["DS31OPE"].ToString().Trim(), Convert.ToInt32(drDisaDesignProd3["DS31PRG"].ToString().Trim()),
                                                             Convert.ToInt32(drDisaDesignProd3["DS31RIG"].ToString().Trim()), CodiceInvioPar);
@@ -398,8 +401,11 @@ namespace Gestione_distinte_telematiche
 
                         object oPraticheEnologiche = GetPraticheEnologiche(drAcidDesignProd1["AC11OPE"].ToString().Trim(), Convert.ToInt32(drAcidDesignProd1["AC11PRG"].ToString().Trim()),
                                                             Convert.ToInt32(drAcidDesignProd1["AC11RIG"].ToString().Trim()), CodiceInvioPar);
-                        raAcidDesignProd1.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])oPraticheEnologiche;
-                        clsModulo.LogContenuti("AcidDesignProd1 -> Nr. PraticheEnologiche = " + raAcidDesignProd1.PraticheEnologiche.Length.ToString());
+                        if (oPraticheEnologiche != null)
+                        {
+                            raAcidDesignProd1.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])oPraticheEnologiche;
+                            clsModulo.LogContenuti("AcidDesignProd1 -> Nr. PraticheEnologiche = " + raAcidDesignProd1.PraticheEnologiche.Length.ToString());
+                        }
 
                         object oTipoAnna = GetTipoAnna(drAcidDesignProd1["AC11OPE"].ToString().Trim(), Convert.ToInt32(drAcidDesignProd1["AC11PRG"].ToString().Trim()),
                                                             Convert.ToInt32(drAcidDesignProd1["AC11RIG"].ToString().Trim()), CodiceInvioPar);

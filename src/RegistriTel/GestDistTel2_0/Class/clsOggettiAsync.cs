@@ -344,8 +344,11 @@ namespace Gestione_distinte_telematiche
                         //----------------------------------
                         //PraticheEnologiche ->
                         object PraticheEnologiche = GetPraticheEnologiche(dr["AP31OPE"].ToString().Trim(), Convert.ToInt32(dr["AP31PRG"].ToString().Trim()), Convert.ToInt32(dr["AP31RIG"].ToString().Trim()), CodiceInvioPar);
-                        ret.PraticheEnologiche = (Gestione_distinte_telematiche.RegVinoAsync.PraticheEnologiche[])PraticheEnologiche;
-                        clsModulo.LogContenuti("AprtDesignProd3 -> Nr. PraticheEnologiche = " + ret.PraticheEnologiche.Length.ToString());
+                        if (PraticheEnologiche != null)
+                        {
+                            ret.PraticheEnologiche = (Gestione_distinte_telematiche.RegVinoAsync.PraticheEnologiche[])PraticheEnologiche;
+                            clsModulo.LogContenuti("AprtDesignProd3 -> Nr. PraticheEnologiche = " + ret.PraticheEnologiche.Length.ToString());
+                        }
                         //<------------
 
 

@@ -136,8 +136,11 @@ namespace Gestione_distinte_telematiche
                         //PraticheEnologiche - 
                         //UTILIZZO: OBBLIGATORIO per vini e li deve essere MAX 99
                         Object praticheEnologiche = GetPraticheEnologiche(riga["SP21OPE"].ToString().Trim(), Convert.ToInt32(riga["SP21PRG"].ToString().Trim()), Convert.ToInt32(riga["SP21RIG"].ToString().Trim()), CodiceInvioPar);
-                        spgsdp2.PraticheEnologiche = (PraticheEnologiche[])praticheEnologiche;
-                        clsModulo.LogContenuti("SpgsDesignProd2 -> Nr. PraticheEnologiche = " + spgsdp2.PraticheEnologiche.Length.ToString());
+                        if (praticheEnologiche != null)
+                        {
+                            spgsdp2.PraticheEnologiche = (PraticheEnologiche[])praticheEnologiche;
+                            clsModulo.LogContenuti("SpgsDesignProd2 -> Nr. PraticheEnologiche = " + spgsdp2.PraticheEnologiche.Length.ToString());
+                        }
                         #endregion
 
                         #region Annata

@@ -364,8 +364,11 @@ namespace Gestione_distinte_telematiche
                         }
 
                         Object PraticheEnologicheX = GetPraticheEnologiche(drEv31["EV31OPE"].ToString().Trim(), Convert.ToInt32(drEv31["EV31PRG"].ToString().Trim()), Convert.ToInt32(drEv31["EV31RIG"].ToString().Trim()), CodiceInvioPar);
-                        ElmcDesignProd3X.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])PraticheEnologicheX;
-                        clsModulo.LogContenuti("EvalDesignProd3 -> Nr. PraticheEnologiche = " + ElmcDesignProd3X.PraticheEnologiche.Length.ToString());
+                        if (PraticheEnologicheX != null)
+                        {
+                            ElmcDesignProd3X.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])PraticheEnologicheX;
+                            clsModulo.LogContenuti("EvalDesignProd3 -> Nr. PraticheEnologiche = " + ElmcDesignProd3X.PraticheEnologiche.Length.ToString());
+                        }
 
                         if (drEv31["EV31CSF"].ToString().Trim().Length > 0)
                         {
@@ -494,8 +497,11 @@ namespace Gestione_distinte_telematiche
                         }
 
                         Object PraticheEnologicheX = GetPraticheEnologiche(drEV11["EV11OPE"].ToString().Trim(), Convert.ToInt32(drEV11["EV11PRG"].ToString().Trim()), Convert.ToInt32(drEV11["EV11RIG"].ToString().Trim()), CodiceInvioPar);
-                        ElmcDesignProd1X.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])PraticheEnologicheX;
-                        clsModulo.LogContenuti("EvalDesignProd1 -> Nr. PraticheEnologiche = " + ElmcDesignProd1X.PraticheEnologiche.Length.ToString());
+                        if (PraticheEnologicheX != null)
+                        {
+                            ElmcDesignProd1X.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])PraticheEnologicheX;
+                            clsModulo.LogContenuti("EvalDesignProd1 -> Nr. PraticheEnologiche = " + ElmcDesignProd1X.PraticheEnologiche.Length.ToString());
+                        }
 
                         Object AnnataX = GetTipoAnna(drEV11["EV11OPE"].ToString().Trim(), Convert.ToInt32(drEV11["EV11PRG"].ToString().Trim()), Convert.ToInt32(drEV11["EV11RIG"].ToString().Trim()), CodiceInvioPar);
                         if (AnnataX != null)
