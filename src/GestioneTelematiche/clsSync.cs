@@ -196,6 +196,7 @@ namespace Gestione_distinte_telematiche
                     try
                     {
                         messaggioEsitoGenerale = null;
+                        pOutput = null;
                         DataTable datiresult = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".GDESI00F WHERE GDESTB='" + Stabilimento.Trim().Replace("'", "''") + "' AND GDERKA=' '");
                         DataTable datiresult1 = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".GDESI01F WHERE GDDSTB='" + Stabilimento.Trim().Replace("'", "''") + "' AND GDDRKA=' '");
 
@@ -811,6 +812,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception ex)
                     {
                         clsModulo.LogException(ex, "GetCancAzieSiRPV -> Client.GetCancAzieSiRPV", "");
+                        pOutput = null;
                     }
                     if (pOutput.Esito != null)
                     {

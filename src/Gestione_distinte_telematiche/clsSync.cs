@@ -48,6 +48,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception ex)
                     {
                         clsModulo.LogException(ex, "GetCancVigneSiRPV -> Client.GetCancVigneSiRPV", strInvioInCorso);
+                        output = null;
                     }
 
                     if (output.Esito != null && output.Esito.codice == "000")

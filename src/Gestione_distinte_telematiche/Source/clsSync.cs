@@ -653,6 +653,7 @@ namespace Gestione_distinte_telematiche
 				{
 					try
 					{
+						outp = null;
 						clsModulo.XML_Invio(req, "Richiesta_Sincro_DopIgp");
 						outp = ws.VisDopIgpSiRPV(header, req);
 						if (outp != null)

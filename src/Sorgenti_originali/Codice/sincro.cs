@@ -43,6 +43,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        risposta1 = null;
 
                         DataTable dtRispDich1 = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".DGIMI01L WHERE GDISTB='" + EscapeSqlValue(Stabilimento.Trim()) + "' AND GDIANN=" + int.Parse(AnnoInizioCampagna).ToString() + " AND GDIRKA=' '");
 
@@ -206,6 +207,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        Risposta = null;
                         clsModulo.XML_Invio(Input, "Richiesta_Solberixzione_Giacenza_atto");
 
                         string MessaggioEsito = null;
@@ -318,6 +320,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        Risposta = null;
                         clsModulo.XML_Invio(Input, "Richiesta_Solberixzione_Produzione_Prep");
 
                         Risposta = Client.PreparaDichProduzione(Autenticazione, Input);
@@ -420,6 +423,7 @@ namespace Gestione_distinte_telematiche
 
                     try
                     {
+                        Risposta = null;
                         clsModulo.XML_Invio(Input, "Richiesta_Solberixzione_Produzione_Vis");
 
                         Risposta = Client.VisQuadriDichProduzione(Autenticazione, Input);
