@@ -151,7 +151,7 @@ namespace Gestione_distinte_telematiche
                             {
                                 lSpabProdotto3.Prodotto.Item = DammiSpabDesignProd3(operazione, progressivo, System.Convert.ToInt32(lRigaTemp["SAD3RIG"].ToString().Trim()), CodiceInvioPar);
                             }
-                            if (lRigaTemp["SAD3TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(lRigaTemp["SAD3TAP"].ToString().Trim()) != 0)
                             {
                                 lSpabProdotto3.TitoloAlcolPot = System.Convert.ToDecimal(lRigaTemp["SAD3TAP"].ToString().Trim());
                                 lSpabProdotto3.TitoloAlcolPotSpecified = true;
@@ -281,7 +281,7 @@ namespace Gestione_distinte_telematiche
                             lSpabDesignProd3.Biologico = lRigaTemp["SA31BIO"].ToString().Trim();
                             clsModulo.LogContenuti("SpabDesignProd3 -> Biologico = " + lSpabDesignProd3.Biologico);
                         }
-                        if (lRigaTemp["SA31MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(lRigaTemp["SA31MAV"].ToString().Trim()) != 0)
                         {
                             lSpabDesignProd3.MassaVolumica = System.Convert.ToDecimal(lRigaTemp["SA31MAV"].ToString().Trim());
                             lSpabDesignProd3.MassaVolumicaSpecified = true;
@@ -339,19 +339,19 @@ namespace Gestione_distinte_telematiche
                             {
                                 lSpabProdotto4.Prodotto.Item = DammiSpabDesignProd4(operazione, progressivo, System.Convert.ToInt32(lRigaTemp["SAD4RIG"].ToString().Trim()), CodiceInvioPar);
                             }
-                            if (lRigaTemp["SAD4PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(lRigaTemp["SAD4PIG"].ToString().Trim()) != 0)
                             {
                                 lSpabProdotto4.PercIgp = System.Convert.ToDecimal(lRigaTemp["SAD4PIG"].ToString().Trim());
                                 lSpabProdotto4.PercIgpSpecified = true;
                                 clsModulo.LogContenuti("SpabProdotto4 -> PercIgp = " + lRigaTemp["SAD4PIG"].ToString().Trim());
                             }
-                            if (lRigaTemp["SAD4TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(lRigaTemp["SAD4TAT"].ToString().Trim()) != 0)
                             {
                                 lSpabProdotto4.TitoloAlcolTot = System.Convert.ToDecimal(lRigaTemp["SAD4TAT"].ToString().Trim());
                                 lSpabProdotto4.TitoloAlcolTotSpecified = true;
                                 clsModulo.LogContenuti("SpabProdotto4 -> TitoloAlcolTot = " + lRigaTemp["SAD4TAT"].ToString().Trim());
                             }
-                            if (lRigaTemp["SAD4TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(lRigaTemp["SAD4TAP"].ToString().Trim()) != 0)
                             {
                                 lSpabProdotto4.TitoloAlcolPot = System.Convert.ToDecimal(lRigaTemp["SAD4TAP"].ToString().Trim());
                                 lSpabProdotto4.TitoloAlcolPotSpecified = true;
@@ -498,7 +498,7 @@ namespace Gestione_distinte_telematiche
                             lSpabDesignProd4.CodPartita = lRigaTemp["SA41CIP"].ToString().Trim();
                             clsModulo.LogContenuti("SpabDesignProd4 -> CodPartita = " + lSpabDesignProd4.CodPartita);
                         }
-                        if (lRigaTemp["SA41MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(lRigaTemp["SA41MAV"].ToString().Trim()) != 0)
                         {
                             lSpabDesignProd4.MassaVolumica = System.Convert.ToDecimal(lRigaTemp["SA41MAV"].ToString().Trim());
                             lSpabDesignProd4.MassaVolumicaSpecified = true;

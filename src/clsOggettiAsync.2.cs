@@ -70,17 +70,17 @@ namespace Gestione_distinte_telematiche {
                             clsModulo.LogContenuti("ScdsProdotto1 -> CodTenoreZucc = " + drSCDS1["SCD1CTZ"].ToString().Trim());
                         }
 
-                        if (drSCDS1["SCD1PIG"].ToString().Trim() != "0") {
+                        if (Convert.ToDecimal(drSCDS1["SCD1PIG"].ToString().Trim()) != 0) {
                             ScdsProdotto1.PercIgp = Convert.ToDecimal(drSCDS1["SCD1PIG"].ToString().Trim());
                             ScdsProdotto1.PercIgpSpecified = true;
                             clsModulo.LogContenuti("ScdsProdotto1 -> PercIgp = " + drSCDS1["SCD1PIG"].ToString().Trim());
                         }
-                        if (drSCDS1["SCD1TAE"].ToString().Trim() != "0") {
+                        if (Convert.ToDecimal(drSCDS1["SCD1TAE"].ToString().Trim()) != 0) {
                             ScdsProdotto1.TitoloAlcolEff = Convert.ToDecimal(drSCDS1["SCD1TAE"].ToString().Trim());
                             ScdsProdotto1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("ScdsProdotto1 -> TitoloAlcolEff = " + drSCDS1["SCD1TAE"].ToString().Trim());
                         }
-                        if (drSCDS1["SCD1TAT"].ToString().Trim() != "0") {
+                        if (Convert.ToDecimal(drSCDS1["SCD1TAT"].ToString().Trim()) != 0) {
                             ScdsProdotto1.TitoloAlcolTot = Convert.ToDecimal(drSCDS1["SCD1TAT"].ToString().Trim());
                             ScdsProdotto1.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("ScdsProdotto1 -> TitoloAlcolTot = " + drSCDS1["SCD1TAT"].ToString().Trim());
@@ -232,17 +232,17 @@ namespace Gestione_distinte_telematiche {
                                 ScdsProdotto2.Prodotto.Item = DammiScdsDesignProd2(operazione, progressivo, Convert.ToInt32(drSCDS2["SCD2RIG"].ToString().Trim()), CodiceInvioPar);
                             }
                             
-                            if (drSCDS2["SCD2TAP"].ToString().Trim() != "0") {
+                            if (Convert.ToDecimal(drSCDS2["SCD2TAP"].ToString().Trim()) != 0) {
                                 ScdsProdotto2.TitoloAlcolPot = Convert.ToDecimal(drSCDS2["SCD2TAP"].ToString().Trim());
                                 ScdsProdotto2.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("ScdsProdotto2 -> TitoloAlcolPot = " + drSCDS2["SCD2TAP"].ToString().Trim());
                             }
-                            if (drSCDS2["SCD2TAE"].ToString().Trim() != "0") {
+                            if (Convert.ToDecimal(drSCDS2["SCD2TAE"].ToString().Trim()) != 0) {
                                 ScdsProdotto2.TitoloAlcolEff = Convert.ToDecimal(drSCDS2["SCD2TAE"].ToString().Trim());
                                 ScdsProdotto2.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("ScdsProdotto2 -> TitoloAlcolEff = " + drSCDS2["SCD2TAE"].ToString().Trim());
                             }
-                            if (drSCDS2["SCD2TAT"].ToString().Trim() != "0") {
+                            if (Convert.ToDecimal(drSCDS2["SCD2TAT"].ToString().Trim()) != 0) {
                                 ScdsProdotto2.TitoloAlcolTot = Convert.ToDecimal(drSCDS2["SCD2TAT"].ToString().Trim());
                                 ScdsProdotto2.TitoloAlcolTotSpecified = true;
                                 clsModulo.LogContenuti("ScdsProdotto2 -> TitoloAlcolTot = " + drSCDS2["SCD2TAT"].ToString().Trim());
@@ -364,7 +364,7 @@ namespace Gestione_distinte_telematiche {
                             ScdsDesignProd2.CodPartita = drSCDS21["SC21CIP"].ToString().Trim();
                             clsModulo.LogContenuti("ScdsDesignProd2 -> CodPartita = " + drSCDS21["SC21CIP"].ToString().Trim());
                         }
-                        if (drSCDS21["SC21MAV"].ToString().Trim() != "0") {
+                        if (Convert.ToDecimal(drSCDS21["SC21MAV"].ToString().Trim()) != 0) {
                             ScdsDesignProd2.MassaVolumica = Convert.ToDecimal(drSCDS21["SC21MAV"].ToString().Trim());
                             ScdsDesignProd2.MassaVolumicaSpecified = true;
                             clsModulo.LogContenuti("ScdsDesignProd2 -> MassaVolumica = " + drSCDS21["SC21MAV"].ToString().Trim());
@@ -407,12 +407,12 @@ namespace Gestione_distinte_telematiche {
                             ScdsProdotto3.CodTenoreZucc = drSCDS3["SCD3CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("ScdsProdotto3 -> CodTenoreZucc = " + drSCDS3["SCD3CTZ"].ToString().Trim());
                         }
-                        if (drSCDS3["SCD3TAE"].ToString().Trim() != "0") {
+                        if (Convert.ToDecimal(drSCDS3["SCD3TAE"].ToString().Trim()) != 0) {
                             ScdsProdotto3.TitoloAlcolEff = Convert.ToDecimal(drSCDS3["SCD3TAE"].ToString().Trim());
                             ScdsProdotto3.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("ScdsProdotto3 -> TitoloAlcolEff = " + drSCDS3["SCD3TAE"].ToString().Trim());
                         }
-                        if (drSCDS3["SCD3TAT"].ToString().Trim() != "0") {
+                        if (Convert.ToDecimal(drSCDS3["SCD3TAT"].ToString().Trim()) != 0) {
                             ScdsProdotto3.TitoloAlcolTot = Convert.ToDecimal(drSCDS3["SCD3TAT"].ToString().Trim());
                             ScdsProdotto3.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("ScdsProdotto3 -> TitoloAlcolTot = " + drSCDS3["SCD3TAT"].ToString().Trim());

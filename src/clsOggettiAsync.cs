@@ -159,7 +159,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("FrabDesignProd2 -> Annata = " + retval.Annata.Codice.ToString());
                         }
 
-                        if (r1["FB21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(r1["FB21MAV"].ToString().Trim()) != 0)
                         {
                             retval.MassaVolumica = Convert.ToDecimal(r1["FB21MAV"].ToString().Trim());
                             retval.MassaVolumicaSpecified = true;
@@ -249,14 +249,14 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("FrabProdotto3 -> CodTenoreZucc = " + r1["FBD3CTZ"].ToString().Trim());
                         }
 
-                        if (r1["FBD3PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(r1["FBD3PIG"].ToString().Trim()) != 0)
                         {
                             retval.PercIgp = Convert.ToDecimal(r1["FBD3PIG"].ToString().Trim());
                             retval.PercIgpSpecified = true;
                             clsModulo.LogContenuti("FrabProdotto3 -> PercIgp = " + r1["FBD3PIG"].ToString().Trim());
                         }
 
-                        if (r1["FBD3TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(r1["FBD3TAE"].ToString().Trim()) != 0)
                         {
                             retval.TitoloAlcolEff = Convert.ToDecimal(r1["FBD3TAE"].ToString().Trim());
                             retval.TitoloAlcolEffSpecified = true;
@@ -567,21 +567,21 @@ namespace Gestione_distinte_telematiche
                                 Convert.ToInt32(r1["EVD1RIG"].ToString().Trim()), CodiceInvioPar);
                         }
 
-                        if (r1["EVD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(r1["EVD1PIG"].ToString().Trim()) != 0)
                         {
                             retval.PercIgp = Convert.ToDecimal(r1["EVD1PIG"].ToString().Trim());
                             retval.PercIgpSpecified = true;
                             clsModulo.LogContenuti("EvalProdotto1 -> PercIgp = " + r1["EVD1PIG"].ToString().Trim());
                         }
 
-                        if (r1["EVD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(r1["EVD1TAE"].ToString().Trim()) != 0)
                         {
                             retval.TitoloAlcolEff = Convert.ToDecimal(r1["EVD1TAE"].ToString().Trim());
                             retval.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("EvalProdotto1 -> TitoloAlcolEff = " + r1["EVD1TAE"].ToString().Trim());
                         }
 
-                        if (r1["EVD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(r1["EVD1TAT"].ToString().Trim()) != 0)
                         {
                             retval.TitoloAlcolTot = Convert.ToDecimal(r1["EVD1TAT"].ToString().Trim());
                             retval.TitoloAlcolTotSpecified = true;

@@ -43,7 +43,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         // Titolo Alcolometrico Effettivo
-                        if (drRiga["SVD2TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drRiga["SVD2TAE"].ToString().Trim()) != 0)
                         {
                             SvinProdotto2.TitoloAlcolEff = Convert.ToDecimal(drRiga["SVD2TAE"].ToString().Trim());
                             SvinProdotto2.TitoloAlcolEffSpecified = true;
@@ -373,7 +373,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         // Percentuale I.G.P.
-                        if (drRiga["SVD4PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drRiga["SVD4PIG"].ToString().Trim()) != 0)
                         {
                             SvinProdotto4.PercIgp = Convert.ToDecimal(drRiga["SVD4PIG"].ToString().Trim());
                             SvinProdotto4.PercIgpSpecified = true;
@@ -381,7 +381,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         // Titolo alcolometrico potenziale
-                        if (drRiga["SVD4TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drRiga["SVD4TAP"].ToString().Trim()) != 0)
                         {
                             SvinProdotto4.TitoloAlcolPot = Convert.ToDecimal(drRiga["SVD4TAP"].ToString().Trim());
                             SvinProdotto4.TitoloAlcolPotSpecified = true;
@@ -389,7 +389,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         // Titolo alcolometrico totale
-                        if (drRiga["SVD4TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drRiga["SVD4TAT"].ToString().Trim()) != 0)
                         {
                             SvinProdotto4.TitoloAlcolTot = Convert.ToDecimal(drRiga["SVD4TAT"].ToString().Trim());
                             SvinProdotto4.TitoloAlcolTotSpecified = true;
@@ -569,7 +569,7 @@ namespace Gestione_distinte_telematiche
                         // ************** Codice stato fisico (Optional) ******************** //
 
                         // ************** Massa volumica (Optional) ******************** //
-                        if (drRiga["SV41MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drRiga["SV41MAV"].ToString().Trim()) != 0)
                         {
                             SvinDesignProd4.MassaVolumica = Convert.ToDecimal(drRiga["SV41MAV"].ToString().Trim());
                             SvinDesignProd4.MassaVolumicaSpecified = true;
@@ -701,7 +701,7 @@ namespace Gestione_distinte_telematiche
 						}
 
 						// Titolo alcolometrico potenziale
-						if (drRiga["PID1TAP"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drRiga["PID1TAP"].ToString().Trim()) != 0)
 						{
 							PigiProdotto1.TitoloAlcolPot = Convert.ToDecimal(drRiga["PID1TAP"].ToString().Trim());
 							PigiProdotto1.TitoloAlcolPotSpecified = true;
@@ -709,7 +709,7 @@ namespace Gestione_distinte_telematiche
 						}
 
 						// Percentuale I.G.P.
-						if (drRiga["PID1PIG"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drRiga["PID1PIG"].ToString().Trim()) != 0)
 						{
 							PigiProdotto1.PercIgp = Convert.ToDecimal(drRiga["PID1PIG"].ToString().Trim());
 							PigiProdotto1.PercIgpSpecified = true;

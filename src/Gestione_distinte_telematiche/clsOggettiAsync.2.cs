@@ -210,28 +210,28 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("DisaProdotto1 -> CodTenoreZucc = " + TabDisaD1.Rows[0]["DSD1CTZ"].ToString().Trim());
                         }
                         // Titolo alcolometrico totale invio
-                        if (TabDisaD1.Rows[0]["DSD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(TabDisaD1.Rows[0]["DSD1TAT"].ToString().Trim()) != 0)
                         {
                             DisaD1.TitoloAlcolTot = Convert.ToDecimal(TabDisaD1.Rows[0]["DSD1TAT"].ToString().Trim());
                             DisaD1.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("DisaProdotto1 -> TitoloAlcolTot = " + TabDisaD1.Rows[0]["DSD1TAT"].ToString().Trim());
                         }
                         // Titolo alcolometrico potenziale invio
-                        if (TabDisaD1.Rows[0]["DSD1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(TabDisaD1.Rows[0]["DSD1TAP"].ToString().Trim()) != 0)
                         {
                             DisaD1.TitoloAlcolPot = Convert.ToDecimal(TabDisaD1.Rows[0]["DSD1TAP"].ToString().Trim());
                             DisaD1.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("DisaProdotto1 -> TitoloAlcolPot = " + TabDisaD1.Rows[0]["DSD1TAP"].ToString().Trim());
                         }
                         // Titolo alcolometrico effettivo invio
-                        if (TabDisaD1.Rows[0]["DSD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(TabDisaD1.Rows[0]["DSD1TAE"].ToString().Trim()) != 0)
                         {
                             DisaD1.TitoloAlcolEff = Convert.ToDecimal(TabDisaD1.Rows[0]["DSD1TAE"].ToString().Trim());
                             DisaD1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("DisaProdotto1 -> TitoloAlcolEff = " + TabDisaD1.Rows[0]["DSD1TAE"].ToString().Trim());
                         }
                         // Percentuale prodotto impiegato per produrre IGP invio
-                        if (TabDisaD1.Rows[0]["DSD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(TabDisaD1.Rows[0]["DSD1PIG"].ToString().Trim()) != 0)
                         {
                             DisaD1.PercIgp = Convert.ToDecimal(TabDisaD1.Rows[0]["DSD1PIG"].ToString().Trim());
                             DisaD1.PercIgpSpecified = true;
@@ -382,7 +382,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("DisaDesignProd1 -> Annata = " + DisaD11.Annata.Codice.ToString());
                         }
                         // Massa volumica Invio
-                        if (TabDisaD11.Rows[0]["DS11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(TabDisaD11.Rows[0]["DS11MAV"].ToString().Trim()) != 0)
                         {
                             DisaD11.MassaVolumica = Convert.ToDecimal(TabDisaD11.Rows[0]["DS11MAV"].ToString().Trim());
                             DisaD11.MassaVolumicaSpecified = true;
@@ -513,28 +513,28 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("DisaProdotto3 -> CodTenoreZucc = " + TabDisaD3.Rows[0]["DSD3CTZ"].ToString().Trim());
                         }
                         // Titolo alcolometrico totale invio
-                        if (TabDisaD3.Rows[0]["DSD3TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(TabDisaD3.Rows[0]["DSD3TAT"].ToString().Trim()) != 0)
                         {
                             DisaD3.TitoloAlcolTot = Convert.ToDecimal(TabDisaD3.Rows[0]["DSD3TAT"].ToString().Trim());
                             DisaD3.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("DisaProdotto3 -> TitoloAlcolTot = " + TabDisaD3.Rows[0]["DSD3TAT"].ToString().Trim());
                         }
                         // Titolo alcolometrico effettivo invio
-                        if (TabDisaD3.Rows[0]["DSD3TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(TabDisaD3.Rows[0]["DSD3TAE"].ToString().Trim()) != 0)
                         {
                             DisaD3.TitoloAlcolEff = Convert.ToDecimal(TabDisaD3.Rows[0]["DSD3TAE"].ToString().Trim());
                             DisaD3.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("DisaProdotto3 -> TitoloAlcolEff = " + TabDisaD3.Rows[0]["DSD3TAE"].ToString().Trim());
                         }
                         // Titolo alcolometrico potenziale invio
-                        if (TabDisaD3.Rows[0]["DSD3TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(TabDisaD3.Rows[0]["DSD3TAP"].ToString().Trim()) != 0)
                         {
                             DisaD3.TitoloAlcolPot = Convert.ToDecimal(TabDisaD3.Rows[0]["DSD3TAP"].ToString().Trim());
                             DisaD3.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("DisaProdotto3 -> TitoloAlcolPot = " + TabDisaD3.Rows[0]["DSD3TAP"].ToString().Trim());
                         }
                         // Percentuale prodotto impiegato per produrre IGP invio
-                        if (TabDisaD3.Rows[0]["DSD3PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(TabDisaD3.Rows[0]["DSD3PIG"].ToString().Trim()) != 0)
                         {
                             DisaD3.PercIgp = Convert.ToDecimal(TabDisaD3.Rows[0]["DSD3PIG"].ToString().Trim());
                             DisaD3.PercIgpSpecified = true;

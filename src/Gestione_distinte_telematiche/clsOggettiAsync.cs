@@ -233,28 +233,28 @@ namespace Gestione_distinte_telematiche
 
                             }
 
-                            if (dr["DID1PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(dr["DID1PIG"].ToString().Trim()) != 0)
                             {
                                 prodotto1.PercIgp = Convert.ToDecimal(dr["DID1PIG"].ToString().Trim());
                                 prodotto1.PercIgpSpecified = true;
                                 clsModulo.LogContenuti("DistProdotto1 -> PercIgp = " + dr["DID1PIG"].ToString().Trim());
                             }
 
-                            if (dr["DID1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(dr["DID1TAP"].ToString().Trim()) != 0)
                             {
                                 prodotto1.TitoloAlcolPot = Convert.ToDecimal(dr["DID1TAP"].ToString().Trim());
                                 prodotto1.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("DistProdotto1 -> TitoloAlcolPot = " + dr["DID1TAP"].ToString().Trim());
                             }
 
-                            if (dr["DID1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(dr["DID1TAE"].ToString().Trim()) != 0)
                             {
                                 prodotto1.TitoloAlcolEff = Convert.ToDecimal(dr["DID1TAE"].ToString().Trim());
                                 prodotto1.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("DistProdotto1 -> TitoloAlcolEff = " + dr["DID1TAE"].ToString().Trim());
                             }
 
-                            if (dr["DID1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(dr["DID1TAT"].ToString().Trim()) != 0)
                             {
                                 prodotto1.TitoloAlcolTot = Convert.ToDecimal(dr["DID1TAT"].ToString().Trim());
                                 prodotto1.TitoloAlcolTotSpecified = true;
@@ -422,7 +422,7 @@ namespace Gestione_distinte_telematiche
 
                         }
 
-                        if (dr["DI11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["DI11MAV"].ToString().Trim()) != 0)
                         {
                             designProd1.MassaVolumica = Convert.ToDecimal(dr["DI11MAV"].ToString().Trim());
                             designProd1.MassaVolumicaSpecified = true;

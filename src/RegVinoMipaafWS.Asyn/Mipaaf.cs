@@ -38,7 +38,7 @@ public static partial class clsOggettiAsync
                         os.CodTenoreZucc = drSpabD5["SAD5CTZ"].ToString().Trim();
                         clsModulo.LogContenuti("drSpabDesignProd5 -> CodTenoreZucc = " + drSpabD5["SAD5CTZ"].ToString().Trim());
                     }
-                    if (drSpabD5["SAD5PIG"].ToString().Trim() != "0") 
+                    if (Convert.ToDecimal(drSpabD5["SAD5PIG"].ToString().Trim()) != 0) 
                     { 
                         os.PercIgp = Convert.ToDecimal(drSpabD5["SAD5PIG"].ToString().Trim());
                         os.PercIgpSpecified = true;
@@ -46,7 +46,7 @@ public static partial class clsOggettiAsync
                     } 
                     os.TitoloAlcolTot = Convert.ToDecimal(drSpabD5["SAD5TAT"].ToString().Trim());
                     clsModulo.LogContenuti("SpabDesignProd5 -> TitoloAlcolTot = " + drSpabD5["SAD5TAT"].ToString().Trim());
-                    if (drSpabD5["SAD5TAE"].ToString().Trim() != "0") 
+                    if (Convert.ToDecimal(drSpabD5["SAD5TAE"].ToString().Trim()) != 0) 
                     { 
                         os.TitoloAlcolEff = Convert.ToDecimal(drSpabD5["SAD5TAE"].ToString().Trim());
                         os.TitoloAlcolEffSpecified = true;
@@ -251,13 +251,13 @@ public static partial class clsOggettiAsync
                         {
                             os_SPGS_Prod1.Prodotto.Item = DammiSpgsDesignProd1(operazione, progressivo, Convert.ToInt32(drSpgsD1["SPD1RIG"].ToString().Trim()), CodiceInvioPar);
                         }
-                        if (drSpgsD1["SPD1TAT"].ToString().Trim() != "0") 
+                        if (Convert.ToDecimal(drSpgsD1["SPD1TAT"].ToString().Trim()) != 0) 
                         { 
                             os_SPGS_Prod1.TitoloAlcolTot = Convert.ToDecimal(drSpgsD1["SPD1TAT"].ToString().Trim());
                             os_SPGS_Prod1.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("SpgsProdotto1 -> TitoloAlcolTot = " + drSpgsD1["SPD1TAT"].ToString().Trim());
                         }
-                        if (drSpgsD1["SPD1TAE"].ToString().Trim() != "0") 
+                        if (Convert.ToDecimal(drSpgsD1["SPD1TAE"].ToString().Trim()) != 0) 
                         { 
                             os_SPGS_Prod1.TitoloAlcolEff = Convert.ToDecimal(drSpgsD1["SPD1TAE"].ToString().Trim());
                             os_SPGS_Prod1.TitoloAlcolEffSpecified = true;
@@ -359,7 +359,7 @@ public static partial class clsOggettiAsync
                         os.Annata = (TipoAnnata)Anna;
                         clsModulo.LogContenuti("SpgsDesignProd1 -> Annata = " + os.Annata.Codice.ToString());
                     }
-                    if (drSpd11["SP11MAV"].ToString().Trim() != "0") 
+                    if (Convert.ToDecimal(drSpd11["SP11MAV"].ToString().Trim()) != 0) 
                     { 
                         os.MassaVolumica = Convert.ToDecimal(drSpd11["SP11MAV"].ToString().Trim());
                         os.MassaVolumicaSpecified = true;
@@ -421,13 +421,13 @@ public static partial class clsOggettiAsync
                         os.CodTenoreZucc = drSpgsD2["SPD2CTZ"].ToString().Trim();
                         clsModulo.LogContenuti("SpgsProdotto2 -> CodTenoreZucc = " + drSpgsD2["SPD2CTZ"].ToString().Trim());
                     }
-                    if (drSpgsD2["SPD2TAT"].ToString().Trim() != "0") 
+                    if (Convert.ToDecimal(drSpgsD2["SPD2TAT"].ToString().Trim()) != 0) 
                     { 
                         os.TitoloAlcolTot = Convert.ToDecimal(drSpgsD2["SPD2TAT"].ToString().Trim());
                         os.TitoloAlcolTotSpecified = true; 
                         clsModulo.LogContenuti("SpgsProdotto2 -> TitoloAlcolTot = " + drSpgsD2["SPD2TAT"].ToString().Trim());
                     }
-                    if (drSpgsD2["SPD2TAE"].ToString().Trim() != "0") 
+                    if (Convert.ToDecimal(drSpgsD2["SPD2TAE"].ToString().Trim()) != 0) 
                     { 
                         os.TitoloAlcolEff = Convert.ToDecimal(drSpgsD2["SPD2TAE"].ToString().Trim());
                         os.TitoloAlcolEffSpecified = true;

@@ -190,19 +190,19 @@ namespace Gestione_distinte_telematiche
                             {
                                 p.Prodotto.Item = DammiFrgsDesignProd1(operazione, progressivo, Convert.ToInt32(drFRGSD1["FRD1RIG"].ToString().Trim()), CodiceInvioPar);
                             }
-                            if (drFRGSD1["FRD1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drFRGSD1["FRD1TAP"].ToString().Trim()) != 0)
                             {
                                 p.TitoloAlcolPot = Convert.ToDecimal(drFRGSD1["FRD1TAP"].ToString().Trim());
                                 p.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("FrgsProdotto1 -> TitoloAlcolPot = " + drFRGSD1["FRD1TAP"].ToString().Trim());
                             }
-                            if (drFRGSD1["FRD1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drFRGSD1["FRD1TAE"].ToString().Trim()) != 0)
                             {
                                 p.TitoloAlcolEff = Convert.ToDecimal(drFRGSD1["FRD1TAE"].ToString().Trim());
                                 p.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("FrgsProdotto1 -> TitoloAlcolEff = " + drFRGSD1["FRD1TAE"].ToString().Trim());
                             }
-                            if (drFRGSD1["FRD1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drFRGSD1["FRD1TAT"].ToString().Trim()) != 0)
                             {
                                 p.TitoloAlcolTot = Convert.ToDecimal(drFRGSD1["FRD1TAT"].ToString().Trim());
                                 p.TitoloAlcolTotSpecified = true;
@@ -311,7 +311,7 @@ namespace Gestione_distinte_telematiche
                             o.Annata = (TipoAnnata)resAN;
                             clsModulo.LogContenuti("FrgsDesignProd1 -> Annata = " + o.Annata.Codice.ToString());
                         }
-                        if (drFRGSD11["FR11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drFRGSD11["FR11MAV"].ToString().Trim()) != 0)
                         {
                             o.MassaVolumica = Convert.ToDecimal(drFRGSD11["FR11MAV"].ToString().Trim());
                             o.MassaVolumicaSpecified = true;
@@ -370,13 +370,13 @@ namespace Gestione_distinte_telematiche
                             o.CodTenoreZucc = drFRGSD2["FRD2CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("FrgsProdotto2 -> CodTenoreZucc = " + drFRGSD2["FRD2CTZ"].ToString().Trim());
                         }
-                        if (drFRGSD2["FRD2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drFRGSD2["FRD2TAT"].ToString().Trim()) != 0)
                         {
                             o.TitoloAlcolTot = Convert.ToDecimal(drFRGSD2["FRD2TAT"].ToString().Trim());
                             o.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("FrgsProdotto2 -> TitoloAlcolTot = " + drFRGSD2["FRD2TAT"].ToString().Trim());
                         }
-                        if (drFRGSD2["FRD2TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drFRGSD2["FRD2TAE"].ToString().Trim()) != 0)
                         {
                             o.TitoloAlcolEff = Convert.ToDecimal(drFRGSD2["FRD2TAE"].ToString().Trim());
                             o.TitoloAlcolEffSpecified = true;

@@ -138,7 +138,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("DisaDesignProd3 -> Annata = " + raDisaDesignProd3.Annata.Codice.ToString());
                         }
 
-                        if (drDisaDesignProd3["DS31MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDisaDesignProd3["DS31MAV"].ToString().Trim()) != 0)
                         {
                             raDisaDesignProd3.MassaVolumica = System.Convert.ToDecimal(drDisaDesignProd3["DS31MAV"].ToString().Trim());
                             raDisaDesignProd3.MassaVolumicaSpecified = true;
@@ -255,14 +255,14 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("AcidProdotto1 -> CodTenoreZucc = " + drAcidProdotto1["ACD1CTZ"].ToString().Trim());
                         }
 
-                        if (drAcidProdotto1["ACD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAcidProdotto1["ACD1TAT"].ToString().Trim()) != 0)
                         {
                             raAcidProdotto1.TitoloAlcolTot = Convert.ToDecimal(drAcidProdotto1["ACD1TAT"].ToString().Trim());
                             raAcidProdotto1.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("AcidProdotto1 -> TitoloAlcolTot = " + drAcidProdotto1["ACD1TAT"].ToString().Trim());
                         }
 
-                        if (drAcidProdotto1["ACD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAcidProdotto1["ACD1PIG"].ToString().Trim()) != 0)
                         {
                             raAcidProdotto1.PercIgp = Convert.ToDecimal(drAcidProdotto1["ACD1PIG"].ToString().Trim());
                             raAcidProdotto1.PercIgpSpecified = true;
@@ -415,7 +415,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("AcidDesignProd1 -> Annata = " + raAcidDesignProd1.Annata.Codice.ToString());
                         }
 
-                        if (drAcidDesignProd1["AC11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAcidDesignProd1["AC11MAV"].ToString().Trim()) != 0)
                         {
                             raAcidDesignProd1.MassaVolumica = System.Convert.ToDecimal(drAcidDesignProd1["AC11MAV"].ToString().Trim());
                             raAcidDesignProd1.MassaVolumicaSpecified = true;
@@ -614,7 +614,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("AcidDesignProd3 -> CodTenoreZucc = " + drAcidProdotto3["ACD3CTZ"].ToString().Trim());
                         }
 
-                        if (drAcidProdotto3["ACD3PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAcidProdotto3["ACD3PIG"].ToString().Trim()) != 0)
                         {
                             raAcidProdotto3.PercIgp = Convert.ToDecimal(drAcidProdotto3["ACD3PIG"].ToString().Trim());
                             raAcidProdotto3.PercIgpSpecified = true;
@@ -627,7 +627,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("AcidDesignProd3 -> MetodoPE = " + drAcidProdotto3["ACD3MPE"].ToString().Trim());
                         }
 
-                        if (drAcidProdotto3["ACD3TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAcidProdotto3["ACD3TAT"].ToString().Trim()) != 0)
                         {
                             raAcidProdotto3.TitoloAlcolTot = Convert.ToDecimal(drAcidProdotto3["ACD3TAT"].ToString().Trim());
                             raAcidProdotto3.TitoloAlcolTotSpecified = true;

@@ -150,7 +150,7 @@ namespace Gestione_distinte_telematiche
                         #endregion
 
                         #region MassaVolumica
-                        if (drEtic2["ET21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drEtic2["ET21MAV"].ToString().Trim()) != 0)
                         {
                             etic2.MassaVolumica = Convert.ToDecimal(drEtic2["ET21MAV"].ToString().Trim());
                             etic2.MassaVolumicaSpecified = true;
@@ -416,7 +416,7 @@ namespace Gestione_distinte_telematiche
                         #endregion
 
                         #region PercIgp
-                        if (drTaglProdotto1["TAD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTaglProdotto1["TAD1PIG"].ToString().Trim()) != 0)
                         {
                             taglProdotto1.PercIgp = Convert.ToDecimal(drTaglProdotto1["TAD1PIG"].ToString().Trim());
                             taglProdotto1.PercIgpSpecified = true;
@@ -426,7 +426,7 @@ namespace Gestione_distinte_telematiche
 
                         #region TitoloAlcolEff
 
-                        if (drTaglProdotto1["TAD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTaglProdotto1["TAD1TAE"].ToString().Trim()) != 0)
                         {
                             taglProdotto1.TitoloAlcolEff = Convert.ToDecimal(drTaglProdotto1["TAD1TAE"].ToString().Trim());
                             taglProdotto1.TitoloAlcolEffSpecified = true;
@@ -436,7 +436,7 @@ namespace Gestione_distinte_telematiche
                         #endregion
 
                         #region TitoloAlcolTot
-                        if (drTaglProdotto1["TAD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTaglProdotto1["TAD1TAT"].ToString().Trim()) != 0)
                         {
                             taglProdotto1.TitoloAlcolTot = Convert.ToDecimal(drTaglProdotto1["TAD1TAT"].ToString().Trim());
                             taglProdotto1.TitoloAlcolTotSpecified = true;
@@ -641,7 +641,7 @@ namespace Gestione_distinte_telematiche
 
                         #region MassaVolumica
 
-                        if (drTaglProd1["TA11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTaglProd1["TA11MAV"].ToString().Trim()) != 0)
                         {
                             taglDesignProd1.MassaVolumica = Convert.ToDecimal(drTaglProd1["TA11MAV"].ToString().Trim());
                             taglDesignProd1.MassaVolumicaSpecified = true;
@@ -738,7 +738,7 @@ namespace Gestione_distinte_telematiche
                         #endregion
 
                         #region PercIgp
-                        if (drTaglProdotto2["TAD2PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTaglProdotto2["TAD2PIG"].ToString().Trim()) != 0)
                         {
                             taglProdotto2.PercIgp = Convert.ToDecimal(drTaglProdotto2["TAD2PIG"].ToString().Trim());
                             taglProdotto2.PercIgpSpecified = true;
@@ -747,7 +747,7 @@ namespace Gestione_distinte_telematiche
                         #endregion
 
                         #region TitoloAlcolEff
-                        if (drTaglProdotto2["TAD2TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTaglProdotto2["TAD2TAE"].ToString().Trim()) != 0)
                         {
                             taglProdotto2.TitoloAlcolEff = Convert.ToDecimal(drTaglProdotto2["TAD2TAE"].ToString().Trim());
                             taglProdotto2.TitoloAlcolEffSpecified = true;
@@ -756,7 +756,7 @@ namespace Gestione_distinte_telematiche
                         #endregion
 
                         #region TitoloAlcolTot
-                        if (drTaglProdotto2["TAD2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTaglProdotto2["TAD2TAT"].ToString().Trim()) != 0)
                         {
                             taglProdotto2.TitoloAlcolTot = Convert.ToDecimal(drTaglProdotto2["TAD2TAT"].ToString().Trim());
                             taglProdotto2.TitoloAlcolTotSpecified = true;

@@ -119,7 +119,7 @@ namespace Gestione_distinte_telematiche
 							Result.Annata = (RegVinoAsync.TipoAnnata)objAnnata;
 							clsModulo.LogContenuti("GetProdottoImboA -> ProdottoImboA -> Annata = " + Result.Annata.Codice.ToString());
 						}
-						if (r["IM11MAV"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(r["IM11MAV"].ToString().Trim()) != 0)
 						{
 							Result.MassaVolumica = Convert.ToDecimal(r["IM11MAV"].ToString().Trim());
 							Result.MassaVolumicaSpecified = true;
@@ -190,19 +190,19 @@ namespace Gestione_distinte_telematiche
 							Result.CodTenoreZucc = r["IMD2CTZ"].ToString().Trim();
 							clsModulo.LogContenuti("ProdottoImboB -> CodTenoreZucc = " + r["IMD2CTZ"].ToString().Trim());
 						}
-						if (r["IMD2TAT"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(r["IMD2TAT"].ToString().Trim()) != 0)
 						{
 							Result.TitoloAlcolTot = Convert.ToDecimal(r["IMD2TAT"].ToString().Trim());
 							Result.TitoloAlcolTotSpecified = true;
 							clsModulo.LogContenuti("ProdottoImboB -> TitoloAlcolTot = " + r["IMD2TAT"].ToString().Trim());
 						}
-						if (r["IMD2TAP"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(r["IMD2TAP"].ToString().Trim()) != 0)
 						{
 							Result.TitoloAlcolPot = Convert.ToDecimal(r["IMD2TAP"].ToString().Trim());
 							Result.TitoloAlcolPotSpecified = true;
 							clsModulo.LogContenuti("ProdottoImboB -> TitoloAlcolPot = " + r["IMD2TAP"].ToString().Trim());
 						}
-						if (r["IMD2TAE"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(r["IMD2TAE"].ToString().Trim()) != 0)
 						{
 							Result.TitoloAlcolEff = Convert.ToDecimal(r["IMD2TAE"].ToString().Trim());
 							Result.TitoloAlcolEffSpecified = true;
@@ -334,7 +334,7 @@ namespace Gestione_distinte_telematiche
 							Result.PraticheEnologiche = (RegVinoAsync.PraticheEnologiche[])objPraticheEnologiche;
 							clsModulo.LogContenuti("GetProdottoImboB -> ProdottoImboB -> Nr. PraticheEnologiche = " + Result.PraticheEnologiche.Length.ToString());
 						}
-						if (r["IM21MAV"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(r["IM21MAV"].ToString().Trim()) != 0)
 						{
 							Result.MassaVolumica = Convert.ToDecimal(r["IM21MAV"].ToString().Trim());
 							Result.MassaVolumicaSpecified = true;
@@ -469,25 +469,25 @@ namespace Gestione_distinte_telematiche
                                 ProdUSSD.CodTenoreZucc = rdtUSSD["USD1CTZ"].ToString().Trim();
                                 clsModulo.LogContenuti("DammiVetProdUssdUSSDD1 -> CodTenoreZucc = " + rdtUSSD["USD1CTZ"].ToString().Trim());
                             }
-                            if (rdtUSSD["USD1PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rdtUSSD["USD1PIG"].ToString().Trim()) != 0)
                             {
                                 ProdUSSD.PercIgp = Convert.ToDecimal(rdtUSSD["USD1PIG"].ToString().Trim());
                                 ProdUSSD.PercIgpSpecified = true;
                                 clsModulo.LogContenuti("DammiVetProdUssdUSSDD1 -> PercIgp = " + rdtUSSD["USD1PIG"].ToString().Trim());
                             }
-                            if (rdtUSSD["USD1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rdtUSSD["USD1TAP"].ToString().Trim()) != 0)
                             {
                                 ProdUSSD.TitoloAlcolPot = Convert.ToDecimal(rdtUSSD["USD1TAP"].ToString().Trim());
                                 ProdUSSD.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("DammiVetProdUssdUSSDD1 -> TitoloAlcolPot = " + rdtUSSD["USD1TAP"].ToString().Trim());
                             }
-                            if (rdtUSSD["USD1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rdtUSSD["USD1TAE"].ToString().Trim()) != 0)
                             {
                                 ProdUSSD.TitoloAlcolEff = Convert.ToDecimal(rdtUSSD["USD1TAE"].ToString().Trim());
                                 ProdUSSD.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("DammiVetProdUssdUSSDD1 -> TitoloAlcolEff = " + rdtUSSD["USD1TAE"].ToString().Trim());
                             }
-                            if (rdtUSSD["USD1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rdtUSSD["USD1TAT"].ToString().Trim()) != 0)
                             {
                                 ProdUSSD.TitoloAlcolTot = Convert.ToDecimal(rdtUSSD["USD1TAT"].ToString().Trim());
                                 ProdUSSD.TitoloAlcolTotSpecified = true;

@@ -43,25 +43,25 @@ namespace Gestione_distinte_telematiche
                             DProd3.CodTenoreZucc = drD3["DED3CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("DentProdotto3 -> CodTenoreZucc = " + drD3["DED3CTZ"].ToString().Trim());
                         }
-                        if (drD3["DED3PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drD3["DED3PIG"].ToString().Trim()) != 0)
                         {
                             DProd3.PercIgp = Convert.ToDecimal(drD3["DED3PIG"].ToString().Trim());
                             DProd3.PercIgpSpecified = true;
                             clsModulo.LogContenuti("DentProdotto3 -> PercIgp = " + drD3["DED3PIG"].ToString().Trim());
                         }
-                        if (drD3["DED3TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drD3["DED3TAP"].ToString().Trim()) != 0)
                         {
                             DProd3.TitoloAlcolPot = Convert.ToDecimal(drD3["DED3TAP"].ToString().Trim());
                             DProd3.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("DentProdotto3 -> TitoloAlcolPot = " + drD3["DED3TAP"].ToString().Trim());
                         }
-                        if (drD3["DED3TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drD3["DED3TAE"].ToString().Trim()) != 0)
                         {
                             DProd3.TitoloAlcolEff = Convert.ToDecimal(drD3["DED3TAE"].ToString().Trim());
                             DProd3.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("DentProdotto3 -> TitoloAlcolEff = " + drD3["DED3TAE"].ToString().Trim());
                         }
-                        if (drD3["DED3TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drD3["DED3TAT"].ToString().Trim()) != 0)
                         {
                             DProd3.TitoloAlcolTot = Convert.ToDecimal(drD3["DED3TAT"].ToString().Trim());
                             DProd3.TitoloAlcolTotSpecified = true;
@@ -194,7 +194,7 @@ namespace Gestione_distinte_telematiche
                             DesDProd3.Annata = (Gestione_distinte_telematiche.RegVinoAsync.TipoAnnata)oTipoAnna;
                             clsModulo.LogContenuti("DisaDesignProd3 -> Annata = " + DesDProd3.Annata.Codice.ToString());
                         }
-                        if (drDD3["DE31MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDD3["DE31MAV"].ToString().Trim()) != 0)
                         {
                             DesDProd3.MassaVolumica = Convert.ToDecimal(drDD3["DE31MAV"].ToString().Trim());
                             DesDProd3.MassaVolumicaSpecified = true;
@@ -293,19 +293,19 @@ namespace Gestione_distinte_telematiche
                             EticProd.CodTenoreZucc = drETD1["ETD1CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("EticProdotto1 -> CodTenoreZucc = " + drETD1["ETD1CTZ"].ToString().Trim());
                         }
-                        if (drETD1["ETD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drETD1["ETD1TAE"].ToString().Trim()) != 0)
                         {
                             EticProd.TitoloAlcolEff = Convert.ToDecimal(drETD1["ETD1TAE"].ToString().Trim());
                             EticProd.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("EticProdotto1 -> TitoloAlcolEff = " + drETD1["ETD1TAE"].ToString().Trim());
                         }
-                        if (drETD1["ETD1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drETD1["ETD1TAP"].ToString().Trim()) != 0)
                         {
                             EticProd.TitoloAlcolPot = Convert.ToDecimal(drETD1["ETD1TAP"].ToString().Trim());
                             EticProd.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("EticProdotto1 -> TitoloAlcolPot = " + drETD1["ETD1TAP"].ToString().Trim());
                         }
-                        if (drETD1["ETD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drETD1["ETD1TAT"].ToString().Trim()) != 0)
                         {
                             EticProd.TitoloAlcolTot = Convert.ToDecimal(drETD1["ETD1TAT"].ToString().Trim());
                             EticProd.TitoloAlcolTotSpecified = true;
@@ -423,7 +423,7 @@ namespace Gestione_distinte_telematiche
                             EticDesignProd.Annata = (Gestione_distinte_telematiche.RegVinoAsync.TipoAnnata)oTipoAnna;
                             clsModulo.LogContenuti("EticDesignProd1 -> Annata = " + EticDesignProd.Annata.Codice.ToString());
                         }
-                        if (drETDD1["ET11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drETDD1["ET11MAV"].ToString().Trim()) != 0)
                         {
                             EticDesignProd.MassaVolumica = Convert.ToDecimal(drETDD1["ET11MAV"].ToString().Trim());
                             EticDesignProd.MassaVolumicaSpecified = true;
@@ -496,19 +496,19 @@ namespace Gestione_distinte_telematiche
                             EticProd.CodTenoreZucc = drETD2["ETD2CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("EticProdotto2 -> CodTenoreZucc = " + drETD2["ETD2CTZ"].ToString().Trim());
                         }
-                        if (drETD2["ETD2TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drETD2["ETD2TAE"].ToString().Trim()) != 0)
                         {
                             EticProd.TitoloAlcolEff = Convert.ToDecimal(drETD2["ETD2TAE"].ToString().Trim());
                             EticProd.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("EticProdotto2 -> TitoloAlcolEff = " + drETD2["ETD2TAE"].ToString().Trim());
                         }
-                        if (drETD2["ETD2TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drETD2["ETD2TAP"].ToString().Trim()) != 0)
                         {
                             EticProd.TitoloAlcolPot = Convert.ToDecimal(drETD2["ETD2TAP"].ToString().Trim());
                             EticProd.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("EticProdotto2 -> TitoloAlcolPot = " + drETD2["ETD2TAP"].ToString().Trim());
                         }
-                        if (drETD2["ETD2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drETD2["ETD2TAT"].ToString().Trim()) != 0)
                         {
                             EticProd.TitoloAlcolTot = Convert.ToDecimal(drETD2["ETD2TAT"].ToString().Trim());
                             EticProd.TitoloAlcolTotSpecified = true;

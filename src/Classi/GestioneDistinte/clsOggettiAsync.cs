@@ -94,7 +94,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("GetProdottoGIIN -> CodTenoreZucc = " + objDataRow["GID1CTZ"].ToString());
                         }
 
-                        if (objDataRow["GID1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(objDataRow["GID1PIG"].ToString().Trim()) != 0)
                         {
                             objProdottoGiin.PercIgp = Convert.ToDecimal(objDataRow["GID1PIG"].ToString().Trim());
                             objProdottoGiin.PercIgpSpecified = true;
@@ -108,7 +108,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("GetProdottoGIIN -> GgInvecchiamento = " + objDataRow["GID1GGI"].ToString().Trim());
                         }
 
-                        if (objDataRow["GID1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(objDataRow["GID1TAP"].ToString().Trim()) != 0)
                         {
                             objProdottoGiin.TitoloAlcolPot = Convert.ToDecimal(objDataRow["GID1TAP"].ToString().Trim());
                             objProdottoGiin.TitoloAlcolPotSpecified = true;
@@ -116,7 +116,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("GetProdottoGIIN -> TitoloAlcolPot = " + objDataRow["GID1TAP"].ToString().Trim());
                         }
 
-                        if (objDataRow["GID1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(objDataRow["GID1TAE"].ToString().Trim()) != 0)
                         {
                             objProdottoGiin.TitoloAlcolEff = Convert.ToDecimal(objDataRow["GID1TAE"].ToString().Trim());
                             objProdottoGiin.TitoloAlcolEffSpecified = true;
@@ -124,7 +124,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("GetProdottoGIIN -> TitoloAlcolEff = " + objDataRow["GID1TAE"].ToString().Trim());
                         }
 
-                        if (objDataRow["GID1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(objDataRow["GID1TAT"].ToString().Trim()) != 0)
                         {
                             objProdottoGiin.TitoloAlcolTot = Convert.ToDecimal(objDataRow["GID1TAT"].ToString().Trim());
                             objProdottoGiin.TitoloAlcolTotSpecified = true;
@@ -146,7 +146,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("GetProdottoGIIN -> ProdottoGiin -> Nr. Tipo Partite " + objProdottoGiin.Partita.Length.ToString());
                         }
 
-                        if (objDataRow["GID1QTA"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(objDataRow["GID1QTA"].ToString().Trim()) != 0)
                         {
                             objProdottoGiin.Quantita = Convert.ToDecimal(objDataRow["GID1QTA"].ToString().Trim());
                             clsModulo.LogContenuti("GetProdottoGIIN -> ProdottoGiin -> Quantita = " + objDataRow["GID1QTA"].ToString().Trim());
@@ -283,7 +283,7 @@ namespace Gestione_distinte_telematiche
                         if (annata != null)
                             objProdottoGiin1.Annata= (RegVinoAsync.TipoAnnata)annata;
 
-                        if (objDataRow["GI11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(objDataRow["GI11MAV"].ToString().Trim()) != 0)
                         {
                             objProdottoGiin1.MassaVolumica = Convert.ToDecimal(objDataRow["GI11MAV"].ToString().Trim());
                             objProdottoGiin1.MassaVolumicaSpecified = true;
@@ -355,7 +355,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("GetTipoAnna -> RegVinoAsync.TipoAnnata -> Codice = " + objDataRow["TATANC"].ToString().Trim());
                         }
 
-                        if (objDataRow["TATPVA"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(objDataRow["TATPVA"].ToString().Trim()) != 0)
                         {
                             objTipoAnna.Percentuale = Convert.ToDecimal(objDataRow["TATPVA"].ToString().Trim());
                             objTipoAnna.PercentualeSpecified = true;
@@ -457,7 +457,7 @@ namespace Gestione_distinte_telematiche
                         {
                             RegVinoAsync.TipoPartitaNoContr objTipoPartita = new RegVinoAsync.TipoPartitaNoContr();
 
-                            if (objDataRow["TPAVLN"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(objDataRow["TPAVLN"].ToString().Trim()) != 0)
                             {
                                 objTipoPartita.VolNominale = Convert.ToDecimal(objDataRow["TPAVLN"].ToString().Trim());
                                 clsModulo.LogContenuti("TipoPartitaNoContr -> VolNominale = " + objDataRow["TPAVLN"].ToString().Trim());

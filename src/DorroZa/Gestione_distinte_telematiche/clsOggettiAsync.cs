@@ -132,7 +132,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         //MassaVolumica MassaVolumica	TipoMassaVolumica	Min:1, Max:1 (Facoltativo)
-                        if (dr["TA21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["TA21MAV"].ToString().Trim()) != 0)
                         {
                             Prodotto.MassaVolumica = Convert.ToDecimal(dr["TA21MAV"].ToString().Trim());
                             Prodotto.MassaVolumicaSpecified = true;
@@ -261,7 +261,7 @@ namespace Gestione_distinte_telematiche
                             Prodotto.Prodotto.Item = DammiSczcDesignProd1(operazione, progressivo, Convert.ToInt32(d["SZD1RIG"].ToString().Trim()), CodiceInvioPar);
                         }
 
-                        if (d["SZD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(d["SZD1PIG"].ToString().Trim()) != 0)
                         {
                             //PercIgp	PercentualeIgp	Min:0, Max:1 (Facoltativo)
                             Prodotto.PercIgp = Convert.ToDecimal(d["SZD1PIG"].ToString().Trim());
@@ -272,7 +272,7 @@ namespace Gestione_distinte_telematiche
                         Prodotto.TitoloAlcolTot = Convert.ToDecimal(d["SZD1TAT"].ToString().Trim());
                         Prodotto.TitoloAlcolTotSpecified = true;
                         clsModulo.LogContenuti("SczcProdotto1 -> TitoloAlcolTot = " + d["SZD1TAT"].ToString().Trim());
-                        if (d["SZD1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(d["SZD1TAP"].ToString().Trim()) != 0)
                         {
                             //Titolo alcolometrico volumico potenziale
                             Prodotto.TitoloAlcolPot = Convert.ToDecimal(d["SZD1TAP"].ToString().Trim());

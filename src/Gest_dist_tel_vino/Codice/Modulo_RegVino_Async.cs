@@ -121,7 +121,7 @@ namespace Gestione_distinte_telematiche
 							sAcidDP3.Annata = (RegVinoAsync.TipoAnnata)objAnnata;
 							clsModulo.LogContenuti("AcidDesignProd3 -> Annata = " + sAcidDP3.Annata.Codice.ToString());
 						}
-						if (drAcidDP3T["AC31MAV"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drAcidDP3T["AC31MAV"].ToString().Trim()) != 0)
 						{
 							sAcidDP3.MassaVolumica = Convert.ToDecimal(drAcidDP3T["AC31MAV"].ToString().Trim());
 							sAcidDP3.MassaVolumicaSpecified = true;
@@ -209,27 +209,27 @@ namespace Gestione_distinte_telematiche
 							sAucoProdotto1.CodTenoreZucc = drAucoP1T["AUD1CTZ"].ToString().Trim();
 							clsModulo.LogContenuti("AucoProdotto1 -> CodTenoreZucc = " + drAucoP1T["AUD1CTZ"].ToString().Trim());
 						}
-						if (drAucoP1T["AUD1PIG"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drAucoP1T["AUD1PIG"].ToString().Trim()) != 0)
 						{
 							sAucoProdotto1.PercIgp = Convert.ToDecimal(drAucoP1T["AUD1PIG"].ToString().Trim());
 							sAucoProdotto1.PercIgpSpecified = true;
 							clsModulo.LogContenuti("AucoProdotto1 -> PercIgp = " + drAucoP1T["AUD1PIG"].ToString().Trim());
 						}
-						if (drAucoP1T["AUD1TAP"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drAucoP1T["AUD1TAP"].ToString().Trim()) != 0)
 						{
 							sAucoProdotto1.TitoloAlcolPot = Convert.ToDecimal(drAucoP1T["AUD1TAP"].ToString().Trim());
 							sAucoProdotto1.TitoloAlcolPotSpecified = true;
 							clsModulo.LogContenuti("AucoProdotto1 -> TitoloAlcolPot = " + drAucoP1T["AUD1TAP"].ToString().Trim());
 						}
 
-						if (drAucoP1T["AUD1TAE"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drAucoP1T["AUD1TAE"].ToString().Trim()) != 0)
 						{
 							sAucoProdotto1.TitoloAlcolEff = Convert.ToDecimal(drAucoP1T["AUD1TAE"].ToString().Trim());
 							sAucoProdotto1.TitoloAlcolEffSpecified = true;
 							clsModulo.LogContenuti("AucoProdotto1 -> TitoloAlcolEff = " + drAucoP1T["AUD1TAE"].ToString().Trim());
 						}
 
-						if (drAucoP1T["AUD1TAT"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drAucoP1T["AUD1TAT"].ToString().Trim()) != 0)
 						{
 							sAucoProdotto1.TitoloAlcolTot = Convert.ToDecimal(drAucoP1T["AUD1TAT"].ToString().Trim());
 							sAucoProdotto1.TitoloAlcolTotSpecified = true;
@@ -363,7 +363,7 @@ namespace Gestione_distinte_telematiche
 							sAucoDP1.Annata = (RegVinoAsync.TipoAnnata)objAnnata;
 							clsModulo.LogContenuti("AucoDesignProd1 -> Annata = " + sAucoDP1.Annata.Codice.ToString());
 						}
-						if (drAucoDP1T["AU11MAV"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drAucoDP1T["AU11MAV"].ToString().Trim()) != 0)
 						{
 							sAucoDP1.MassaVolumica = Convert.ToDecimal(drAucoDP1T["AU11MAV"].ToString().Trim());
 							sAucoDP1.MassaVolumicaSpecified = true;

@@ -209,25 +209,25 @@ namespace Gestione_distinte_telematiche
                             else //Caso Di SupeDesignProd1
                                 objSP1.Prodotto.Item = DammiSupeDesignProd1(operazione, progressivo, Convert.ToInt32(drSupeP1["SUD1RIG"].ToString().Trim()), CodiceInvioPar);
 
-                            if (drSupeP1["SUD1PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drSupeP1["SUD1PIG"].ToString().Trim()) != 0)
                             {
                                 objSP1.PercIgp = Convert.ToDecimal(drSupeP1["SUD1PIG"].ToString().Trim());
                                 objSP1.PercIgpSpecified = true;
                                 clsModulo.LogContenuti("SupeProdotto1 -> PercIgp = " + drSupeP1["SUD1PIG"].ToString().Trim());
                             }
-                            if (drSupeP1["SUD1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drSupeP1["SUD1TAP"].ToString().Trim()) != 0)
                             {
                                 objSP1.TitoloAlcolPot = Convert.ToDecimal(drSupeP1["SUD1TAP"].ToString().Trim());
                                 objSP1.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("SupeProdotto1 -> TitoloAlcolPot = " + drSupeP1["SUD1TAP"].ToString().Trim());
                             }
-                            if (drSupeP1["SUD1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drSupeP1["SUD1TAE"].ToString().Trim()) != 0)
                             {
                                 objSP1.TitoloAlcolEff = Convert.ToDecimal(drSupeP1["SUD1TAE"].ToString().Trim());
                                 objSP1.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("SupeProdotto1 -> TitoloAlcolEff = " + drSupeP1["SUD1TAE"].ToString().Trim());
                             }
-                            if (drSupeP1["SUD1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drSupeP1["SUD1TAT"].ToString().Trim()) != 0)
                             {
                                 objSP1.TitoloAlcolTot = Convert.ToDecimal(drSupeP1["SUD1TAT"].ToString().Trim());
                                 objSP1.TitoloAlcolTotSpecified = true;
@@ -409,7 +409,7 @@ namespace Gestione_distinte_telematiche
 
                         #endregion
 
-                        if (drSupeD1["SU11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drSupeD1["SU11MAV"].ToString().Trim()) != 0)
                         {
                             objSupeD1.MassaVolumica = Convert.ToDecimal(drSupeD1["SU11MAV"].ToString().Trim());
                             objSupeD1.MassaVolumicaSpecified = true;
@@ -576,7 +576,7 @@ namespace Gestione_distinte_telematiche
 
                         #endregion
 
-                        if (drSupeD2["SU21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drSupeD2["SU21MAV"].ToString().Trim()) != 0)
                         {
                             objSupeD2.MassaVolumica = Convert.ToDecimal(drSupeD2["SU21MAV"].ToString().Trim());
                             objSupeD2.MassaVolumicaSpecified = true;

@@ -182,7 +182,7 @@ namespace Gestione_distinte_telematiche
                             b.Prodotto.Item = DammiElmcDesignProd1(operazione, progressivo, Convert.ToInt32(dr["ELD1RIG"].ToString().Trim()), CodiceInvioPar);
 
                         }
-                        if (dr["ELD1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["ELD1TAP"].ToString().Trim()) != 0)
                         {
                             b.TitoloAlcolPot = Convert.ToDecimal(dr["ELD1TAP"].ToString().Trim());
                             b.TitoloAlcolPotSpecified = true;
@@ -307,7 +307,7 @@ namespace Gestione_distinte_telematiche
                             b.Annata = (TipoAnnataCodice)objAnna;
                             clsModulo.LogContenuti("ElmcDesignProd1 -> Annata = " + b.Annata.Codice.ToString());
                         }
-                        if (dr["EL11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["EL11MAV"].ToString().Trim()) != 0)
                         {
                             b.MassaVolumica = Convert.ToDecimal(dr["EL11MAV"].ToString().Trim());
                             b.MassaVolumicaSpecified = true;
@@ -358,7 +358,7 @@ namespace Gestione_distinte_telematiche
                         {
                             b.Prodotto.Item = DammiElmcDesignProd2(operazione, progressivo, Convert.ToInt32(dr["ELD2RIG"].ToString().Trim()), CodiceInvioPar );
                         }
-                        if (dr["ELD2TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["ELD2TAP"].ToString().Trim()) != 0)
                         {
                             b.TitoloAlcolPot = Convert.ToDecimal(dr["ELD2TAP"].ToString().Trim());
                             b.TitoloAlcolPotSpecified = true;

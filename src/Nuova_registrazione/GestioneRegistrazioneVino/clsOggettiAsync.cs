@@ -181,7 +181,7 @@ namespace Gestione_distinte_telematiche
                             {
                                 tmpProdotto.Prodotto.Item = DammiDolcDesignProd2(operazione, progressivo, Convert.ToInt32(row["DOD2RIG"].ToString().Trim()), CodiceInvioPar);
                             }
-                            if (row["DOD2TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(row["DOD2TAP"].ToString().Trim()) != 0)
                             {
                                 tmpProdotto.TitoloAlcolPot = Convert.ToDecimal(row["DOD2TAP"].ToString().Trim());
                                 clsModulo.LogContenuti("DolcDesignProd2 -> TitoloAlcolPot = " + row["DOD2TAP"].ToString().Trim());
@@ -316,7 +316,7 @@ namespace Gestione_distinte_telematiche
                             ris.Annata = (TipoAnnataCodice)DatiTemp;
                             clsModulo.LogContenuti("DolcDesignProd2 -> Annata = " + ris.Annata.Codice.ToString());
                         }
-                        if (row["DO21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(row["DO21MAV"].ToString().Trim()) != 0)
                         {
                             ris.MassaVolumica = Convert.ToDecimal(row["DO21MAV"].ToString().Trim());
                             ris.MassaVolumicaSpecified = true;
@@ -375,13 +375,13 @@ namespace Gestione_distinte_telematiche
                         {
                             ris.Prodotto.Item = DammiDolcDesignProd3(operazione, progressivo, Convert.ToInt32(row["DOD3RIG"].ToString().Trim()), CodiceInvioPar);
                         }
-                        if (row["DOD3PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(row["DOD3PIG"].ToString().Trim()) != 0)
                         {
                             ris.PercIgp = Convert.ToDecimal(row["DOD3PIG"].ToString().Trim());
                             ris.PercIgpSpecified = true;
                             clsModulo.LogContenuti("DolcProdotto3 -> PercIgp = " + row["DOD3PIG"].ToString().Trim());
                         }
-                        if (row["DOD3TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(row["DOD3TAT"].ToString().Trim()) != 0)
                         {
                             ris.TitoloAlcolTot = Convert.ToDecimal(row["DOD3TAT"].ToString().Trim());
                             clsModulo.LogContenuti("DolcProdotto3 -> TitoloAlcolTot = " + row["DOD3TAT"].ToString().Trim());

@@ -277,19 +277,19 @@ return (Operazione);
                             deriProdotto1.CodTenoreZucc = drDeriProdotto1["DRD1CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("DeriDesignProd1 -> CodTenoreZucc = " + drDeriProdotto1["DRD1CTZ"].ToString().Trim());
                         }
-                        if (drDeriProdotto1["DRD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriProdotto1["DRD1PIG"].ToString().Trim()) != 0)
                         {
                             deriProdotto1.PercIgp = Convert.ToDecimal(drDeriProdotto1["DRD1PIG"].ToString().Trim());
                             deriProdotto1.PercIgpSpecified = true;
                             clsModulo.LogContenuti("DeriDesignProd1 -> PercIgp = " + drDeriProdotto1["DRD1PIG"].ToString().Trim());
                         }
-                        if (drDeriProdotto1["DRD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriProdotto1["DRD1TAE"].ToString().Trim()) != 0)
                         {
                             deriProdotto1.TitoloAlcolEff = Convert.ToDecimal(drDeriProdotto1["DRD1TAE"].ToString().Trim());
                             deriProdotto1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("DeriDesignProd1 -> TitoloAlcolEff = " + drDeriProdotto1["DRD1TAE"].ToString().Trim());
                         }
-                        if (drDeriProdotto1["DRD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriProdotto1["DRD1TAT"].ToString().Trim()) != 0)
                         {
                             deriProdotto1.TitoloAlcolTot = Convert.ToDecimal(drDeriProdotto1["DRD1TAT"].ToString().Trim());
                             deriProdotto1.TitoloAlcolTotSpecified = true;
@@ -451,7 +451,7 @@ return (deriProdotto1);
                             clsModulo.LogContenuti("DeriDesignProd1 -> Annata = " + DeriDesignProd1.Annata.Codice.ToString());
                         }
 
-                        if (drDeriDesignProd1["DR11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriDesignProd1["DR11MAV"].ToString().Trim()) != 0)
                         {
                             DeriDesignProd1.MassaVolumica = Convert.ToDecimal(drDeriDesignProd1["DR11MAV"].ToString().Trim());
                             DeriDesignProd1.MassaVolumicaSpecified = true;
@@ -529,19 +529,19 @@ return (DeriDesignProd1);
                             deriProdotto2.CodTenoreZucc = drDeriDesignProd2["DRD2CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("DeriProdotto2 -> CodTenoreZucc = " + drDeriDesignProd2["DRD2CTZ"].ToString().Trim());
                         }
-                        if (drDeriDesignProd2["DRD2PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriDesignProd2["DRD2PIG"].ToString().Trim()) != 0)
                         {
                             deriProdotto2.PercIgp = Convert.ToDecimal(drDeriDesignProd2["DRD2PIG"].ToString().Trim());
                             deriProdotto2.PercIgpSpecified = true;
                             clsModulo.LogContenuti("DeriProdotto2 -> PercIgp = " + drDeriDesignProd2["DRD2PIG"].ToString().Trim());
                         }
-                        if (drDeriDesignProd2["DRD2TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriDesignProd2["DRD2TAE"].ToString().Trim()) != 0)
                         {
                             deriProdotto2.TitoloAlcolEff = Convert.ToDecimal(drDeriDesignProd2["DRD2TAE"].ToString().Trim());
                             deriProdotto2.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("DeriProdotto2 -> TitoloAlcolPot = " + drDeriDesignProd2["DRD2TAE"].ToString().Trim());
                         }
-                        if (drDeriDesignProd2["DRD2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriDesignProd2["DRD2TAT"].ToString().Trim()) != 0)
                         {
                             deriProdotto2.TitoloAlcolTot = Convert.ToDecimal(drDeriDesignProd2["DRD2TAT"].ToString().Trim());
                             deriProdotto2.TitoloAlcolTotSpecified = true;

@@ -460,7 +460,7 @@ namespace Gestione_distinte_telematiche
                             prodCatalogo.Varieta = getVarieta_eno_daAsync(prodTipoB.Varieta);
                         }
 
-                        if (drUssdD101L["VVMASS"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drUssdD101L["VVMASS"].ToString().Trim()) != 0)
                         {
                       
                             string[] TratteVVMASS = drUssdD101L["VVMASS"].ToString().Trim().Split(',');
@@ -500,7 +500,7 @@ namespace Gestione_distinte_telematiche
                             INV.CodTipoProdMVV = drUssdD101L["VVTPPR"].ToString().Trim();
                             clsModulo.LogContenuti("DammiVetProdottoMVV -> CodTipoProdMVV(VVTPPR) = " + drUssdD101L["VVTPPR"].ToString().Trim());
                         }
-                        if (drUssdD101L["VVQTAR"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drUssdD101L["VVQTAR"].ToString().Trim()) != 0)
                         {
                             INV.Quant = Convert.ToDecimal(drUssdD101L["VVQTAR"].ToString().Trim());
                             clsModulo.LogContenuti("DammiVetProdottoMVV -> Quant(VVQTAR) = "  + Convert.ToDecimal(drUssdD101L["VVQTAR"].ToString().Trim()).ToString());
@@ -522,7 +522,7 @@ namespace Gestione_distinte_telematiche
                             INV.UniMisCapacitaImb = drUssdD101L["VVUMIM"].ToString().Trim();
                             clsModulo.LogContenuti("DammiVetProdottoMVV -> UniMisCapacitaImb(VVUMIM) = " + drUssdD101L["VVUMIM"].ToString().Trim());
                         }
-                        if (drUssdD101L["VVCAIM"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drUssdD101L["VVCAIM"].ToString().Trim()) != 0)
                         {
                             INV.CapacitaImb = Convert.ToDecimal(drUssdD101L["VVCAIM"].ToString().Trim());
                             INV.CapacitaImbSpecified = true;
@@ -533,13 +533,13 @@ namespace Gestione_distinte_telematiche
                             INV.CodTenoreZucc = drUssdD101L["USD1CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("DammiVetProdottoMVV -> CodTenoreZucc(USD1CTZ) = " + drUssdD101L["USD1CTZ"].ToString().Trim());
                         }
-                        if (drUssdD101L["VVGRA1"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drUssdD101L["VVGRA1"].ToString().Trim()) != 0)
                         {
                             INV.TitoloAlcolEff = Convert.ToDecimal(drUssdD101L["VVGRA1"].ToString().Trim());
                             INV.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("DammiVetProdottoMVV -> TitoloAlcolEff(VVGRA1) = " + drUssdD101L["VVGRA1"].ToString().Trim());
                         }
-                        if (drUssdD101L["VVGRA2"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drUssdD101L["VVGRA2"].ToString().Trim()) != 0)
                         {
 
                             INV.TitoloAlcolTot = Convert.ToDecimal(drUssdD101L["VVGRA2"].ToString().Trim());

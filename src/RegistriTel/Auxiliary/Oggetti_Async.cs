@@ -120,21 +120,21 @@ namespace Gestione_distinte_telematiche
                                 oSingoloBABSPRodotto1.CodTenoreZucc = row["BAD1CTZ"].ToString().Trim();
                                 clsModulo.LogContenuti("BabsProdotto1 -> CodTenoreZucc = " + row["BAD1CTZ"].ToString().Trim());
                             }
-                            if (row["BAD1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(row["BAD1TAT"].ToString().Trim()) != 0)
                             {
                                 oSingoloBABSPRodotto1.TitoloAlcolTot = Convert.ToDecimal(row["BAD1TAT"].ToString().Trim());
                                 oSingoloBABSPRodotto1.TitoloAlcolTotSpecified = true;
                                 clsModulo.LogContenuti("BabsProdotto1 -> TitoloAlcolTot = " + row["BAD1TAT"].ToString().Trim());
 
                             }
-                            if (row["BAD1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(row["BAD1TAE"].ToString().Trim()) != 0)
                             {
                                 oSingoloBABSPRodotto1.TitoloAlcolEff = Convert.ToDecimal(row["BAD1TAE"].ToString().Trim());
                                 oSingoloBABSPRodotto1.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("BabsProdotto1 -> TitoloAlcolEff = " + row["BAD1TAE"].ToString().Trim());
                             }
 
-                            if (row["BAD1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(row["BAD1TAP"].ToString().Trim()) != 0)
                             {
                                 oSingoloBABSPRodotto1.TitoloAlcolPot = Convert.ToDecimal(row["BAD1TAP"].ToString().Trim());
                                 oSingoloBABSPRodotto1.TitoloAlcolPotSpecified = true;
@@ -304,7 +304,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("BabsDesignProd1 -> Annata = " + oBabsDesignProd1.Annata.Codice.ToString());
 
                         }
-                        if (row["BA11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(row["BA11MAV"].ToString().Trim()) != 0)
                         {
                             oBabsDesignProd1.MassaVolumica = Convert.ToDecimal(row["BA11MAV"].ToString().Trim());
                             oBabsDesignProd1.MassaVolumicaSpecified = true;
@@ -389,14 +389,14 @@ namespace Gestione_distinte_telematiche
                                 oSinogloBabsProdotto2.Prodotto.Item = DammiBabsDesignProd2(operazione, progressivo, Convert.ToInt32(row["BAD2RIG"].ToString().Trim()), CodiceInvioPar);
                             }
 
-                            if (row["BAD2TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(row["BAD2TAE"].ToString().Trim()) != 0)
                             {
                                 oSinogloBabsProdotto2.TitoloAlcolEff = Convert.ToDecimal(row["BAD2TAE"].ToString().Trim());
                                 oSinogloBabsProdotto2.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("BabsProdotto2  -> TitoloAlcolEff = " + row["BAD2TAE"].ToString().Trim());
                             }
 
-                            if (row["BAD2TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(row["BAD2TAT"].ToString().Trim()) != 0)
                             {
                                 oSinogloBabsProdotto2.TitoloAlcolTot = Convert.ToDecimal(row["BAD2TAT"].ToString().Trim());
                                 oSinogloBabsProdotto2.TitoloAlcolTotSpecified = true;
@@ -579,14 +579,14 @@ namespace Gestione_distinte_telematiche
 
                         }
 
-                        if (row["BAD3TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(row["BAD3TAE"].ToString().Trim()) != 0)
                         {
                             oBabsProdotto3.TitoloAlcolEff = Convert.ToDecimal(row["BAD3TAE"].ToString().Trim());
                             oBabsProdotto3.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("BabsProdotto3 -> TitoloAlcolEff = " + row["BAD3TAE"].ToString().Trim());
                         }
 
-                        if (row["BAD3TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(row["BAD3TAT"].ToString().Trim()) != 0)
                         {
                             oBabsProdotto3.TitoloAlcolTot = Convert.ToDecimal(row["BAD3TAT"].ToString().Trim());
                             oBabsProdotto3.TitoloAlcolTotSpecified = true;
@@ -594,7 +594,7 @@ namespace Gestione_distinte_telematiche
 
                         }
 
-                        if (row["BAD3PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(row["BAD3PIG"].ToString().Trim()) != 0)
                         {
                             oBabsProdotto3.PercIgp = Convert.ToDecimal(row["BAD3PIG"].ToString().Trim());
                             oBabsProdotto3.PercIgpSpecified = true;

@@ -145,7 +145,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("AardDesignProd1 -> Annata = " + NewElem.Annata.Codice.ToString());
                         }
 
-                        if (dr["AA11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AA11MAV"].ToString().Trim()) != 0)
                         {
                             NewElem.MassaVolumica = Convert.ToDecimal(dr["AA11MAV"].ToString().Trim());
                             NewElem.MassaVolumicaSpecified = true;
@@ -228,7 +228,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         // Optional
-                        if (dr["AAD2TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AAD2TAP"].ToString().Trim()) != 0)
                         {
                             NewElem.TitoloAlcolPot = Convert.ToDecimal(dr["AAD2TAP"].ToString().Trim());
                             NewElem.TitoloAlcolPotSpecified = true;
@@ -236,14 +236,14 @@ namespace Gestione_distinte_telematiche
                         }
 
                         // Optional
-                        if (dr["AAD2TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AAD2TAE"].ToString().Trim()) != 0)
                         {
                             NewElem.TitoloAlcolEff = Convert.ToDecimal(dr["AAD2TAE"].ToString().Trim());
                             NewElem.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("AardDesignProd2 -> TitoloAlcolEff = " + dr["AAD2TAE"].ToString().Trim());
                         }
 
-                        if (dr["AAD2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AAD2TAT"].ToString().Trim()) != 0)
                         {
                             NewElem.TitoloAlcolTot = Convert.ToDecimal(dr["AAD2TAT"].ToString().Trim());
                             clsModulo.LogContenuti("AardDesignProd2 -> TitoloAlcolTot = " + dr["AAD2TAT"].ToString().Trim());
@@ -257,7 +257,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         // Optional
-                        if (dr["AAD2PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AAD2PIG"].ToString().Trim()) != 0)
                         {
                             NewElem.PercIgp = Convert.ToDecimal(dr["AAD2PIG"].ToString().Trim());
                             NewElem.PercIgpSpecified = true;
@@ -425,7 +425,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("AardDesignProd2 -> Annata = " + NewElem.Annata.Codice.ToString());
                         }
 
-                        if (dr["AA21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AA21MAV"].ToString().Trim()) != 0)
                         {
                             NewElem.MassaVolumica = Convert.ToDecimal(dr["AA21MAV"].ToString().Trim());
                             NewElem.MassaVolumicaSpecified = true;
@@ -556,7 +556,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         // Optional
-                        if (dr["DOD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["DOD1PIG"].ToString().Trim()) != 0)
                         {
                             NewElem.PercIgp = Convert.ToDecimal(dr["DOD1PIG"].ToString().Trim());
                             NewElem.PercIgpSpecified = true;

@@ -113,7 +113,7 @@ namespace Gestione_distinte_telematiche {
 							{
 								obVetTmp.Prodotto.Item = DammiSfecDesignProd3(operazione, progressivo, Convert.ToInt32(drSFECD3["SFD3RIG"].ToString().Trim()), CodiceInvioPar);
 							}
-							if (drSFECD3["SFD3PIG"].ToString().Trim() != "0")
+							if (Convert.ToDecimal(drSFECD3["SFD3PIG"].ToString().Trim()) != 0)
 							{
 								obVetTmp.PercIgp = Convert.ToDecimal(drSFECD3["SFD3PIG"].ToString().Trim());
 								obVetTmp.PercIgpSpecified = true;
@@ -250,7 +250,7 @@ namespace Gestione_distinte_telematiche {
 							retValore.Annata = (RegVinoAsync.TipoAnnata)qq;
 							clsModulo.LogContenuti("SfecDesignProd3 -> Annata = " + retValore.Annata.Codice.ToString()); 
 						}
-						if (drSFECD31["SF31MAV"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drSFECD31["SF31MAV"].ToString().Trim()) != 0)
 						{
 							retValore.MassaVolumica = Convert.ToDecimal(drSFECD31["SF31MAV"].ToString().Trim());
 							retValore.MassaVolumicaSpecified = true;
@@ -350,19 +350,19 @@ namespace Gestione_distinte_telematiche {
 						{
 							retValore.SvinDesignProd1.Item = DammiSvinDesignProd1(operazione, progressivo, Convert.ToInt32(drSVIND1["SVD1RIG"].ToString().Trim()), CodiceInvioPar);
 						}
-						if (drSVIND1["SVD1PIG"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drSVIND1["SVD1PIG"].ToString().Trim()) != 0)
 						{
 							retValore.PercIgp = Convert.ToDecimal(drSVIND1["SVD1PIG"].ToString().Trim());
 							retValore.PercIgpSpecified = true;
 							clsModulo.LogContenuti("SvinProdotto1 -> PercIgp = " + drSVIND1["SVD1PIG"].ToString().Trim());
 						}
-						if (drSVIND1["SVD1TAP"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drSVIND1["SVD1TAP"].ToString().Trim()) != 0)
 						{
 							retValore.TitoloAlcolPot = Convert.ToDecimal(drSVIND1["SVD1TAP"].ToString().Trim());
 							retValore.TitoloAlcolPotSpecified = true;
 							clsModulo.LogContenuti("SvinProdotto1 -> TitoloAlcolPot = " + drSVIND1["SVD1TAP"].ToString().Trim());
 						}
-						if (drSVIND1["SVD1TAT"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drSVIND1["SVD1TAT"].ToString().Trim()) != 0)
 						{
 							retValore.TitoloAlcolTot = Convert.ToDecimal(drSVIND1["SVD1TAT"].ToString().Trim());
 							retValore.TitoloAlcolTotSpecified = true;
@@ -489,7 +489,7 @@ namespace Gestione_distinte_telematiche {
 							retValore.Annata = (RegVinoAsync.TipoAnnataCodice)qq;
 							clsModulo.LogContenuti("SvinDesignProd1 -> Annata = " + retValore.Annata.Codice.ToString()); 
 						}
-						if (drSVIND11["SV11MAV"].ToString().Trim() != "0")
+						if (Convert.ToDecimal(drSVIND11["SV11MAV"].ToString().Trim()) != 0)
 						{
 							retValore.MassaVolumica = Convert.ToDecimal(drSVIND11["SV11MAV"].ToString().Trim());
 							retValore.MassaVolumicaSpecified = true;

@@ -36,25 +36,25 @@ namespace Gestione_distinte_telematiche
                             objTrsoProd2.CodTenoreZucc = drTrsoProd2["TRD2CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("TrsoProdotto2 -> CodTenoreZucc = " + drTrsoProd2["TRD2CTZ"].ToString().Trim());
                         }
-                        if (drTrsoProd2["TRD2PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrsoProd2["TRD2PIG"].ToString().Trim()) != 0)
                         {
                             objTrsoProd2.PercIgp = Convert.ToDecimal(drTrsoProd2["TRD2PIG"].ToString().Trim());
                             objTrsoProd2.PercIgpSpecified = true;
                             clsModulo.LogContenuti("TrsoProdotto2 -> PercIgp = " + drTrsoProd2["TRD2PIG"].ToString().Trim());
                         }
-                        if (drTrsoProd2["TRD2TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrsoProd2["TRD2TAP"].ToString().Trim()) != 0)
                         {
                             objTrsoProd2.TitoloAlcolPot = Convert.ToDecimal(drTrsoProd2["TRD2TAP"].ToString().Trim());
                             objTrsoProd2.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("TrsoProdotto2 -> TitoloAlcolPot = " + drTrsoProd2["TRD2TAP"].ToString().Trim());
                         }
-                        if (drTrsoProd2["TRD2TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrsoProd2["TRD2TAE"].ToString().Trim()) != 0)
                         {
                             objTrsoProd2.TitoloAlcolEff = Convert.ToDecimal(drTrsoProd2["TRD2TAE"].ToString().Trim());
                             objTrsoProd2.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("TrsoProdotto2 -> TitoloAlcolEff = " + drTrsoProd2["TRD2TAE"].ToString().Trim());
                         }
-                        if (drTrsoProd2["TRD2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrsoProd2["TRD2TAT"].ToString().Trim()) != 0)
                         {
                             objTrsoProd2.TitoloAlcolTot = Convert.ToDecimal(drTrsoProd2["TRD2TAT"].ToString().Trim());
                             objTrsoProd2.TitoloAlcolTotSpecified = true;
@@ -66,7 +66,7 @@ namespace Gestione_distinte_telematiche
                             objTrsoProd2.CodRecipiente = (CodRecipiente[])arrobjcodRec;
                             clsModulo.LogContenuti("TrsoProdotto2 -> Nr. Recipienti = " + objTrsoProd2.CodRecipiente.Length.ToString());
                         }
-                        if (drTrsoProd2["TRD2QTA"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrsoProd2["TRD2QTA"].ToString().Trim()) != 0)
                         {
                             objTrsoProd2.Quantita = Convert.ToDecimal(drTrsoProd2["TRD2QTA"].ToString().Trim());
                             clsModulo.LogContenuti("TrsoProdotto2 -> Quantità = " + drTrsoProd2["TRD2QTA"].ToString().Trim());
@@ -198,7 +198,7 @@ namespace Gestione_distinte_telematiche
                             objTrsoDesign.Annata = (TipoAnnata)objTipoAnnata;
                             clsModulo.LogContenuti("TrsoDesignProd2 -> Annata = " + objTrsoDesign.Annata.Codice.ToString());
                         }
-                        if (drTrsoDesign["TR21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrsoDesign["TR21MAV"].ToString().Trim()) != 0)
                         {
                             objTrsoDesign.MassaVolumica = Convert.ToDecimal(drTrsoDesign["TR21MAV"].ToString().Trim());
                             objTrsoDesign.MassaVolumicaSpecified = true;
@@ -296,25 +296,25 @@ namespace Gestione_distinte_telematiche
                             objAprtProd1.CodTenoreZucc = drAprtProd1["APD1CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("AprtProdotto1 -> CodTenoreZucc = " + drAprtProd1["APD1CTZ"].ToString().Trim());
                         }
-                        if (drAprtProd1["APD1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAprtProd1["APD1TAP"].ToString().Trim()) != 0)
                         {
                             objAprtProd1.TitoloAlcolPot = Convert.ToDecimal(drAprtProd1["APD1TAP"].ToString().Trim());
                             objAprtProd1.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("AprtProdotto1 -> TitoloAlcolPot = " + drAprtProd1["APD1TAP"].ToString().Trim());
                         }
-                        if (drAprtProd1["APD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAprtProd1["APD1TAE"].ToString().Trim()) != 0)
                         {
                             objAprtProd1.TitoloAlcolEff = Convert.ToDecimal(drAprtProd1["APD1TAE"].ToString().Trim());
                             objAprtProd1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("AprtProdotto1 -> TitoloAlcolEff = " + drAprtProd1["APD1TAE"].ToString().Trim());
                         }
-                        if (drAprtProd1["APD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAprtProd1["APD1TAT"].ToString().Trim()) != 0)
                         {
                             objAprtProd1.TitoloAlcolTot = Convert.ToDecimal(drAprtProd1["APD1TAT"].ToString().Trim());
                             objAprtProd1.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("AprtProdotto1 -> TitoloAlcolTot = " + drAprtProd1["APD1TAT"].ToString().Trim());
                         }
-                        if (drAprtProd1["APD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAprtProd1["APD1PIG"].ToString().Trim()) != 0)
                         {
                             objAprtProd1.PercIgp = Convert.ToDecimal(drAprtProd1["APD1PIG"].ToString().Trim());
                             objAprtProd1.PercIgpSpecified = true;
@@ -462,7 +462,7 @@ namespace Gestione_distinte_telematiche
                             objAprtDes.Annata = (TipoAnnata)objTipoAnnata;
                             clsModulo.LogContenuti("AprtDesignProd1 -> Annata = " + objAprtDes.Annata.Codice.ToString());
                         }
-                        if (drAprtDesign["AP11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAprtDesign["AP11MAV"].ToString().Trim()) != 0)
                         {
                             objAprtDes.MassaVolumica = Convert.ToDecimal(drAprtDesign["AP11MAV"].ToString().Trim());
                             objAprtDes.MassaVolumicaSpecified = true;

@@ -248,21 +248,21 @@ namespace Gestione_distinte_telematiche
                             varAvltProd1.Prodotto.Item = DammiAvltDesignProd1(operazione, progressivo, Convert.ToInt32(DRTemp["AVD1RIG"].ToString().Trim()), CodiceInvioPar);
                         }
 
-                        if (DRTemp["AVD1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(DRTemp["AVD1TAP"].ToString().Trim()) != 0)
                         {
                             varAvltProd1.TitoloAlcolPot = Convert.ToDecimal(DRTemp["AVD1TAP"].ToString().Trim());
                             varAvltProd1.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("AvltProdotto1 -> TitoloAlcolPot = " + DRTemp["AVD1TAP"].ToString().Trim());
                         }
 
-                        if (DRTemp["AVD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(DRTemp["AVD1TAE"].ToString().Trim()) != 0)
                         {
                             varAvltProd1.TitoloAlcolEff = Convert.ToDecimal(DRTemp["AVD1TAE"].ToString().Trim());
                             varAvltProd1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("AvltProdotto1 -> TitoloAlcolEff = " + DRTemp["AVD1TAE"].ToString().Trim());
                         }
 
-                        if (DRTemp["AVD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(DRTemp["AVD1TAT"].ToString().Trim()) != 0)
                         {
                             varAvltProd1.TitoloAlcolTot = Convert.ToDecimal(DRTemp["AVD1TAT"].ToString().Trim());
                             varAvltProd1.TitoloAlcolTotSpecified = true;
@@ -396,7 +396,7 @@ namespace Gestione_distinte_telematiche
                             varAvltDesignProd1.Annata = (RegVinoAsync.TipoAnnata)varObj;
                             clsModulo.LogContenuti("AvltDesignProd1 -> Annata = " + varAvltDesignProd1.Annata.Codice.ToString());
                         }
-                        if (DRTemp["AV11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(DRTemp["AV11MAV"].ToString().Trim()) != 0)
                         {
                             varAvltDesignProd1.MassaVolumica = Convert.ToDecimal(DRTemp["AV11MAV"].ToString().Trim());
                             varAvltDesignProd1.MassaVolumicaSpecified = true;

@@ -47,28 +47,28 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.LogContenuti("PerdDesignProd1 -> CodTenoreZucc = " + drperdprodotto1["PED1CTZ"].ToString().Trim());
                             }
                             //PercIgp
-                            if (drperdprodotto1["PED1PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drperdprodotto1["PED1PIG"].ToString().Trim()) != 0)
                             {
                                 resPerdprodotto1.PercIgp = Convert.ToDecimal(drperdprodotto1["PED1PIG"].ToString().Trim());
                                 resPerdprodotto1.PercIgpSpecified = true;
                                 clsModulo.LogContenuti("PerdDesignProd1 -> PercIgp = " + drperdprodotto1["PED1PIG"].ToString().Trim());
                             }
                             //TitoloAlcolPot
-                            if (drperdprodotto1["PED1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drperdprodotto1["PED1TAP"].ToString().Trim()) != 0)
                             {
                                 resPerdprodotto1.TitoloAlcolPot = Convert.ToDecimal(drperdprodotto1["PED1TAP"].ToString().Trim());
                                 resPerdprodotto1.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("PerdDesignProd1 -> TitoloAlcolPot = " + drperdprodotto1["PED1TAP"].ToString().Trim());
                             }
                             //TitoloAlcolEff
-                            if (drperdprodotto1["PED1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drperdprodotto1["PED1TAE"].ToString().Trim()) != 0)
                             {
                                 resPerdprodotto1.TitoloAlcolEff = Convert.ToDecimal(drperdprodotto1["PED1TAE"].ToString().Trim());
                                 resPerdprodotto1.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("PerdDesignProd1 -> TitoloAlcolEff = " + drperdprodotto1["PED1TAE"].ToString().Trim());
                             }
                             //TitoloAlcolTot
-                            if (drperdprodotto1["PED1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drperdprodotto1["PED1TAT"].ToString().Trim()) != 0)
                             {
                                 resPerdprodotto1.TitoloAlcolTot = Convert.ToDecimal(drperdprodotto1["PED1TAT"].ToString().Trim());
                                 resPerdprodotto1.TitoloAlcolTotSpecified = true;
@@ -226,7 +226,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         //MassaVolumica
-                        if (drperddesignprod1["PE11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drperddesignprod1["PE11MAV"].ToString().Trim()) != 0)
                         {
                             resdrPerddesignprod1.MassaVolumica = Convert.ToDecimal(drperddesignprod1["PE11MAV"].ToString().Trim());
                             resdrPerddesignprod1.MassaVolumicaSpecified = true;
@@ -341,7 +341,7 @@ namespace Gestione_distinte_telematiche
                             }
 
                             //PercIgp
-                            if (drSfecprodotto1["SFD1PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drSfecprodotto1["SFD1PIG"].ToString().Trim()) != 0)
                             {
                                 resSfecprodotto1.PercIgp = Convert.ToDecimal(drSfecprodotto1["SFD1PIG"].ToString().Trim());
                                 resSfecprodotto1.PercIgpSpecified = true;
@@ -503,7 +503,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         //MassaVolumica
-                        if (drSfecdesignprod1["SF11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drSfecdesignprod1["SF11MAV"].ToString().Trim()) != 0)
                         {
                             resdrSfecdesignprod1.MassaVolumica = Convert.ToDecimal(drSfecdesignprod1["SF11MAV"].ToString().Trim());
                             resdrSfecdesignprod1.MassaVolumicaSpecified = true;

@@ -128,7 +128,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("LielDesignProd1 -> Annata = " + objLielDesignProd1.Annata.Codice.ToString());
                         }
 
-                        if (rigaLIELD11["LI11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(rigaLIELD11["LI11MAV"].ToString().Trim()) != 0)
                         {
                             objLielDesignProd1.MassaVolumica = Convert.ToDecimal(rigaLIELD11["LI11MAV"].ToString().Trim());
                             objLielDesignProd1.MassaVolumicaSpecified = true;
@@ -191,19 +191,19 @@ namespace Gestione_distinte_telematiche
                             {
                                 elementoLielProdotto2.Prodotto.Item = DammiLielDesignProd2(operazione, progressivo, Convert.ToInt32(rigaLIELD2["LID2RIG"].ToString().Trim()), CodiceInvioPar);
                             }
-                            if (rigaLIELD2["LID2TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rigaLIELD2["LID2TAP"].ToString().Trim()) != 0)
                             {
                                 elementoLielProdotto2.TitoloAlcolPot = Convert.ToDecimal(rigaLIELD2["LID2TAP"].ToString().Trim());
                                 elementoLielProdotto2.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("LielProdotto2 -> TitoloAlcolPot = " + rigaLIELD2["LID2TAP"].ToString().Trim());
                             }
-                            if (rigaLIELD2["LID2TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rigaLIELD2["LID2TAE"].ToString().Trim()) != 0)
                             {
                                 elementoLielProdotto2.TitoloAlcolEff = Convert.ToDecimal(rigaLIELD2["LID2TAE"].ToString().Trim());
                                 elementoLielProdotto2.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("LielProdotto2 -> TitoloAlcolEff = " + rigaLIELD2["LID2TAE"].ToString().Trim());
                             }
-                            if (rigaLIELD2["LID2TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rigaLIELD2["LID2TAT"].ToString().Trim()) != 0)
                             {
                                 elementoLielProdotto2.TitoloAlcolTot = Convert.ToDecimal(rigaLIELD2["LID2TAT"].ToString().Trim());
                                 elementoLielProdotto2.TitoloAlcolTotSpecified = true;
@@ -355,7 +355,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("LielDesignProd2 -> Annata = " + objLielDesignProd2.Annata.Codice.ToString());
                         }
 
-                        if (rigaLIELD21["LI21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(rigaLIELD21["LI21MAV"].ToString().Trim()) != 0)
                         {
                             objLielDesignProd2.MassaVolumica = Convert.ToDecimal(rigaLIELD21["LI21MAV"].ToString().Trim());
                             objLielDesignProd2.MassaVolumicaSpecified = true;
@@ -414,19 +414,19 @@ namespace Gestione_distinte_telematiche
                         {
                             objLielProdotto3.Prodotto.Item = DammiLielDesignProd3(operazione, progressivo, Convert.ToInt32(rigaLIELD3["LID3RIG"].ToString().Trim()), CodiceInvio);
                         }
-                        if (rigaLIELD3["LID3PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(rigaLIELD3["LID3PIG"].ToString().Trim()) != 0)
                         {
                             objLielProdotto3.PercIgp = Convert.ToDecimal(rigaLIELD3["LID3PIG"].ToString().Trim());
                             objLielProdotto3.PercIgpSpecified = true;
                             clsModulo.LogContenuti("LielProdotto3 -> PercIgp = " + rigaLIELD3["LID3PIG"].ToString().Trim());
                         }
-                        if (rigaLIELD3["LID3TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(rigaLIELD3["LID3TAE"].ToString().Trim()) != 0)
                         {
                             objLielProdotto3.TitoloAlcolEff = Convert.ToDecimal(rigaLIELD3["LID3TAE"].ToString().Trim());
                             objLielProdotto3.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("LielProdotto3 -> TitoloAlcolEff = " + rigaLIELD3["LID3TAE"].ToString().Trim());
                         }
-                        if (rigaLIELD3["LID3TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(rigaLIELD3["LID3TAT"].ToString().Trim()) != 0)
                         {
                             objLielProdotto3.TitoloAlcolTot = Convert.ToDecimal(rigaLIELD3["LID3TAT"].ToString().Trim());
                             objLielProdotto3.TitoloAlcolTotSpecified = true;

@@ -567,7 +567,7 @@ namespace Gestione_distinte_telematiche
                         }
 
                         //optional
-                        if (dt.Rows[0]["ARD3PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dt.Rows[0]["ARD3PIG"].ToString().Trim()) != 0)
                         {
                             PA.PercIgp = System.Convert.ToDecimal(System.Convert.ToDecimal(dt.Rows[0]["ARD3PIG"].ToString().Trim()));
                             PA.PercIgpSpecified = true;
@@ -580,7 +580,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("ProdottoArricchito -> MetodoPE = " + PA.MetodoPE);
                         }
 
-                        if (dt.Rows[0]["ARD3TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dt.Rows[0]["ARD3TAT"].ToString().Trim()) != 0)
                         {
                             PA.TitoloAlcolTot = System.Convert.ToDecimal(dt.Rows[0]["ARD3TAT"].ToString().ToString().Trim());
                             clsModulo.LogContenuti("ProdottoArricchito -> TitoloAlcolTot = " + dt.Rows[0]["ARD3TAT"].ToString().ToString().Trim());

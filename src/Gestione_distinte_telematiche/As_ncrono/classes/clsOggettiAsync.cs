@@ -156,7 +156,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("ProdottoTipoB -> Annata = " + ProdTipoB.Annata.Codice.ToString());
                         }
 
-                        if (drUSSDD11["US11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drUSSDD11["US11MAV"].ToString().Trim()) != 0)
                         {
                             ProdTipoB.MassaVolumica = Convert.ToDecimal(drUSSDD11["US11MAV"].ToString().Trim());
                             ProdTipoB.MassaVolumicaSpecified = true;
@@ -307,7 +307,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.LogContenuti("ProdottoTipoA -> CodTenoreZucc = " + drCASDD1["CAD1CTZ"].ToString().Trim());
                             }
 
-                            if (drCASDD1["CAD1PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drCASDD1["CAD1PIG"].ToString().Trim()) != 0)
                             {
                                 prodCasd.PercIgp = Convert.ToDecimal(drCASDD1["CAD1PIG"].ToString().Trim());
                                 prodCasd.PercIgpSpecified = true;
@@ -320,21 +320,21 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.LogContenuti("ProdottoTipoA -> GgInvecchiamento = " + drCASDD1["CAD1GGI"].ToString().Trim());
                             }
 
-                            if (drCASDD1["CAD1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drCASDD1["CAD1TAP"].ToString().Trim()) != 0)
                             {
                                 prodCasd.TitoloAlcolPot = Convert.ToDecimal(drCASDD1["CAD1TAP"].ToString().Trim());
                                 prodCasd.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("ProdottoTipoA -> TitoloAlcolPot = " + drCASDD1["CAD1TAP"].ToString().Trim());
                             }
 
-                            if (drCASDD1["CAD1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drCASDD1["CAD1TAE"].ToString().Trim()) != 0)
                             {
                                 prodCasd.TitoloAlcolEff = Convert.ToDecimal(drCASDD1["CAD1TAE"].ToString().Trim());
                                 prodCasd.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("ProdottoTipoA -> TitoloAlcolEff = " + drCASDD1["CAD1TAE"].ToString().Trim());
                             }
 
-                            if (drCASDD1["CAD1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drCASDD1["CAD1TAT"].ToString().Trim()) != 0)
                             {
                                 prodCasd.TitoloAlcolTot = Convert.ToDecimal(drCASDD1["CAD1TAT"].ToString().Trim());
                                 prodCasd.TitoloAlcolTotSpecified = true;
@@ -518,7 +518,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("ProdottoTipoA -> Annata = " + ProdTipoA.Annata.Codice.ToString());
                         }
 
-                        if (drCASDD11["CA11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drCASDD11["CA11MAV"].ToString().Trim()) != 0)
                         {
                             ProdTipoA.MassaVolumica = Convert.ToDecimal(drCASDD11["CA11MAV"].ToString().Trim());
                             ProdTipoA.MassaVolumicaSpecified = true;

@@ -39,14 +39,14 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("CertProdotto1 -> CodTenoreZucc = " + drCertp1["CED1CTZ"].ToString().Trim());
                         }
                         
-                        if (drCertp1["CED1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drCertp1["CED1TAE"].ToString().Trim()) != 0)
                         {
                             oCertProdotto1.TitoloAlcolEff = Convert.ToDecimal(drCertp1["CED1TAE"].ToString().Trim());
                             oCertProdotto1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("CertProdotto1 -> TitoloAlcolEff = " + drCertp1["CED1TAE"].ToString().Trim());
                         }
                         
-                        if (drCertp1["CED1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drCertp1["CED1TAT"].ToString().Trim()) != 0)
                         {
                             oCertProdotto1.TitoloAlcolTot = Convert.ToDecimal(drCertp1["CED1TAT"].ToString().Trim());
                             oCertProdotto1.TitoloAlcolTotSpecified = true;
@@ -248,14 +248,14 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("CertProdotto2 -> CodTenoreZucc = " + drCertp2["CED2CTZ"].ToString().Trim());
                         }
                         
-                        if (drCertp2["CED2TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drCertp2["CED2TAE"].ToString().Trim()) != 0)
                         {
                             oCertProdotto2.TitoloAlcolEff = Convert.ToDecimal(drCertp2["CED2TAE"].ToString().Trim());
                             oCertProdotto2.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("CertProdotto2 -> TitoloAlcolPot = " + drCertp2["CED2TAE"].ToString().Trim());
                         }
                         
-                        if (drCertp2["CED2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drCertp2["CED2TAT"].ToString().Trim()) != 0)
                         {
                             oCertProdotto2.TitoloAlcolTot = Convert.ToDecimal(drCertp2["CED2TAT"].ToString().Trim());
                             oCertProdotto2.TitoloAlcolTotSpecified = true;
@@ -509,25 +509,25 @@ namespace Gestione_distinte_telematiche
                             oProdImboS.CodTenoreZucc = drProdC["IMD1CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("GetProdottoImboA -> ProdottoImboA -> CodTenoreZucc = " + drProdC["IMD1CTZ"].ToString().Trim());
                         }
-                        if (drProdC["IMD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drProdC["IMD1PIG"].ToString().Trim()) != 0)
                         {
                             oProdImboS.PercIgp = Convert.ToDecimal(drProdC["IMD1PIG"].ToString().Trim());
                             oProdImboS.PercIgpSpecified = true;
                             clsModulo.LogContenuti("GetProdottoImboA -> ProdottoImboA -> PercIgp = " + drProdC["IMD1PIG"].ToString().Trim());
                         }
-                        if (drProdC["IMD1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drProdC["IMD1TAP"].ToString().Trim()) != 0)
                         {
                             oProdImboS.TitoloAlcolPot = Convert.ToDecimal(drProdC["IMD1TAP"].ToString().Trim());
                             oProdImboS.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("GetProdottoImboA -> ProdottoImboA -> TitoloAlcolPot = " + drProdC["IMD1TAP"].ToString().Trim());
                         }
-                        if (drProdC["IMD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drProdC["IMD1TAE"].ToString().Trim()) != 0)
                         {
                             oProdImboS.TitoloAlcolEff = Convert.ToDecimal(drProdC["IMD1TAE"].ToString().Trim());
                             oProdImboS.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("GetProdottoImboA -> ProdottoImboA -> TitoloAlcolPot = " + drProdC["IMD1TAE"].ToString().Trim());
                         }
-                        if (drProdC["IMD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drProdC["IMD1TAT"].ToString().Trim()) != 0)
                         {
                             oProdImboS.TitoloAlcolTot = Convert.ToDecimal(drProdC["IMD1TAT"].ToString().Trim());
                             oProdImboS.TitoloAlcolTotSpecified = true;
@@ -540,7 +540,7 @@ namespace Gestione_distinte_telematiche
 
                         oProdImboS.Quantita = Convert.ToDecimal(drProdC["IMD1QTA"].ToString().Trim());
                         clsModulo.LogContenuti("ProdottoImboS -> Quantità = " + drProdC["IMD1QTA"].ToString().Trim());
-                        if (drProdC["IMD1QTP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drProdC["IMD1QTP"].ToString().Trim()) != 0)
                         {
                             oProdImboS.QuantitaPerdita = Convert.ToDecimal(drProdC["IMD1QTP"].ToString().Trim());
                             oProdImboS.QuantitaPerditaSpecified = true;

@@ -213,13 +213,13 @@ namespace Gestione_distinte_telematiche
                         {
                             pAs.Prodotto.Item = DammiPigiDesignProd3(operazione, progressivo, Convert.ToInt32(drPigiPigiD3["PID3RIG"].ToString().Trim()), CodiceInvio);
                         }
-                        if (drPigiPigiD3["PID3TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drPigiPigiD3["PID3TAE"].ToString().Trim()) != 0)
                         {
                             pAs.TitoloAlcolEff = Convert.ToDecimal(drPigiPigiD3["PID3TAE"].ToString().Trim());
                             pAs.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("PigiProdotto3 -> TitoloAlcolEff = " + drPigiPigiD3["PID3TAE"].ToString().Trim());
                         }
-                        if (drPigiPigiD3["PID3TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drPigiPigiD3["PID3TAP"].ToString().Trim()) != 0)
                         {
                             pAs.TitoloAlcolPot = Convert.ToDecimal(drPigiPigiD3["PID3TAP"].ToString().Trim());
                             pAs.TitoloAlcolPotSpecified = true;
@@ -352,19 +352,19 @@ namespace Gestione_distinte_telematiche
                         {
                             pAs.PigiDesignProd4.Item = DammiPigiDesignProd4(operazione, progressivo, Convert.ToInt32(drPigiPigiD4["PID4RIG"].ToString().Trim()), CodiceInvioPar);
                         }
-                        if (drPigiPigiD4["PID4PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drPigiPigiD4["PID4PIG"].ToString().Trim()) != 0)
                         {
                             pAs.PercIgp = Convert.ToDecimal(drPigiPigiD4["PID4PIG"].ToString().Trim());
                             pAs.PercIgpSpecified = true;
                             clsModulo.LogContenuti("PigiProdotto4 -> PercIgp = " + drPigiPigiD4["PID4PIG"].ToString().Trim());
                         }
-                        if (drPigiPigiD4["PID4TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drPigiPigiD4["PID4TAP"].ToString().Trim()) != 0)
                         {
                             pAs.TitoloAlcolPot = Convert.ToDecimal(drPigiPigiD4["PID4TAP"].ToString().Trim());
                             pAs.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("PigiProdotto4 -> TitoloAlcolPot = " + drPigiPigiD4["PID4TAP"].ToString().Trim());
                         }
-                        if (drPigiPigiD4["PID4TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drPigiPigiD4["PID4TAT"].ToString().Trim()) != 0)
                         {
                             pAs.TitoloAlcolTot = Convert.ToDecimal(drPigiPigiD4["PID4TAT"].ToString().Trim());
                             pAs.TitoloAlcolTotSpecified = true;
@@ -489,7 +489,7 @@ namespace Gestione_distinte_telematiche
                             pAs.Annata = (RegVinoAsync.TipoAnnataCodice)oDati3;
                             clsModulo.LogContenuti("PigiDesignProd4 -> Annata = " + pAs.Annata.Codice.ToString());
                         }
-                        if (drPigiPigiD41["PI41MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drPigiPigiD41["PI41MAV"].ToString().Trim()) != 0)
                         {
                             pAs.MassaVolumica = Convert.ToDecimal(drPigiPigiD41["PI41MAV"].ToString().Trim());
                             pAs.MassaVolumicaSpecified = true;

@@ -148,7 +148,7 @@ namespace Gestione_distinte_telematiche
 
 
 
-                        if (dr["APD3PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["APD3PIG"].ToString().Trim()) != 0)
                         {
                             ret.PercIgp = Convert.ToDecimal(dr["APD3PIG"].ToString().Trim());
                             ret.PercIgpSpecified = true;
@@ -162,19 +162,19 @@ namespace Gestione_distinte_telematiche
 
 
 
-                        if (dr["APD3TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["APD3TAP"].ToString().Trim()) != 0)
                         {
                             ret.TitoloAlcolPot = Convert.ToDecimal(dr["APD3TAP"].ToString().Trim());
                             ret.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("AprtProdotto3 -> TitoloAlcolPot = " + dr["APD3TAP"].ToString().Trim());
                         }
-                        if (dr["APD3TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["APD3TAE"].ToString().Trim()) != 0)
                         {
                             ret.TitoloAlcolEff = Convert.ToDecimal(dr["APD3TAE"].ToString().Trim());
                             ret.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("AprtProdotto3 -> TitoloAlcolEff = " + dr["APD3TAE"].ToString().Trim());
                         }
-                        if (dr["APD3TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["APD3TAT"].ToString().Trim()) != 0)
                         {
                             ret.TitoloAlcolTot = Convert.ToDecimal(dr["APD3TAT"].ToString().Trim());
                             ret.TitoloAlcolTotSpecified = true;
@@ -502,26 +502,26 @@ namespace Gestione_distinte_telematiche
                             ret.Prodotto.Item = DammiAardDesignProd1(operazione, progressivo, Convert.ToInt32(dr["AAD1RIG"].ToString().Trim()), CodiceInvioPar);
 
 
-                        if (dr["AAD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AAD1PIG"].ToString().Trim()) != 0)
                         {
                             ret.PercIgp = Convert.ToDecimal(dr["AAD1PIG"].ToString().Trim());
                             ret.PercIgpSpecified = true;
                             clsModulo.LogContenuti("AardProdotto1 -> PercIgp = " + dr["AAD1PIG"].ToString().Trim());
                         }
 
-                        if (dr["AAD1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AAD1TAP"].ToString().Trim()) != 0)
                         {
                             ret.TitoloAlcolPot = Convert.ToDecimal(dr["AAD1TAP"].ToString().Trim());
                             ret.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("AardProdotto1 -> TitoloAlcolPot = " + dr["AAD1TAP"].ToString().Trim());
                         }
-                        if (dr["AAD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AAD1TAE"].ToString().Trim()) != 0)
                         {
                             ret.TitoloAlcolEff = Convert.ToDecimal(dr["AAD1TAE"].ToString().Trim());
                             ret.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("AardProdotto1 -> TitoloAlcolEff = " + dr["AAD1TAE"].ToString().Trim());
                         }
-                        if (dr["AAD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["AAD1TAT"].ToString().Trim()) != 0)
                         {
                             ret.TitoloAlcolTot = Convert.ToDecimal(dr["AAD1TAT"].ToString().Trim());
                             clsModulo.LogContenuti("AardProdotto1 -> TitoloAlcolTot = " + dr["AAD1TAT"].ToString().Trim());

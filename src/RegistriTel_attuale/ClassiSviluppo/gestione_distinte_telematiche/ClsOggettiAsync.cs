@@ -233,25 +233,25 @@ namespace Gestione_distinte_telematiche
                                 objObj.Prodotto.Item = DammiFrabDesignProd1(operazione, progressivo, Convert.ToInt32(rwQ["FBD1RIG"].ToString().Trim()), CodiceInvioPar);
                             }
 
-                            if (rwQ["FBD1PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rwQ["FBD1PIG"].ToString().Trim()) != 0)
                             {
                                 objObj.PercIgp = Convert.ToDecimal(rwQ["FBD1PIG"].ToString().Trim());
                                 objObj.PercIgpSpecified = true;
                                 clsModulo.LogContenuti("FrabProdotto1 -> PercIgp = " + rwQ["FBD1PIG"].ToString().Trim());
                             }
-                            if (rwQ["FBD1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rwQ["FBD1TAP"].ToString().Trim()) != 0)
                             {
                                 objObj.TitoloAlcolPot = Convert.ToDecimal(rwQ["FBD1TAP"].ToString().Trim());
                                 objObj.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("FrabProdotto1 -> TitoloAlcolPot = " + rwQ["FBD1TAP"].ToString().Trim());
                             }
-                            if (rwQ["FBD1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rwQ["FBD1TAE"].ToString().Trim()) != 0)
                             {
                                 objObj.TitoloAlcolEff = Convert.ToDecimal(rwQ["FBD1TAE"].ToString().Trim());
                                 objObj.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("FrabProdotto1 -> TitoloAlcolEff = " + rwQ["FBD1TAE"].ToString().Trim());
                             }
-                            if (rwQ["FBD1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rwQ["FBD1TAT"].ToString().Trim()) != 0)
                             {
                                 objObj.TitoloAlcolTot = Convert.ToDecimal(rwQ["FBD1TAT"].ToString().Trim());
                                 objObj.TitoloAlcolTotSpecified = true;
@@ -407,7 +407,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.LogContenuti("FrabDesignProd1 -> Annata = " + objDProd1.Annata.Codice.ToString());
                             }
 
-                            if (rwQ["FB11MAV"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rwQ["FB11MAV"].ToString().Trim()) != 0)
                             {
                                 objDProd1.MassaVolumica = Convert.ToDecimal(rwQ["FB11MAV"].ToString().Trim());
                                 objDProd1.MassaVolumicaSpecified = true;
@@ -475,19 +475,19 @@ namespace Gestione_distinte_telematiche
                                 objObj.Prodotto.Item = DammiFrabDesignProd2(operazione, progressivo, Convert.ToInt32(rwQ["FBD2RIG"].ToString().Trim()), CodiceInvioPar);
                             }
 
-                            if (rwQ["FBD2PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rwQ["FBD2PIG"].ToString().Trim()) != 0)
                             {
                                 objObj.PercIgp = Convert.ToDecimal(rwQ["FBD2PIG"].ToString().Trim());
                                 objObj.PercIgpSpecified = true;
                                 clsModulo.LogContenuti("FrabProdotto2 -> PercIgp = " + rwQ["FBD2PIG"].ToString().Trim());
                             }
-                            if (rwQ["FBD2TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rwQ["FBD2TAP"].ToString().Trim()) != 0)
                             {
                                 objObj.TitoloAlcolPot = Convert.ToDecimal(rwQ["FBD2TAP"].ToString().Trim());
                                 objObj.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("FrabProdotto2 -> TitoloAlcolPot = " + rwQ["FBD2TAP"].ToString().Trim());
                             }
-                            if (rwQ["FBD2TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(rwQ["FBD2TAT"].ToString().Trim()) != 0)
                             {
                                 objObj.TitoloAlcolTot = Convert.ToDecimal(rwQ["FBD2TAT"].ToString().Trim());
                                 objObj.TitoloAlcolTotSpecified = true;

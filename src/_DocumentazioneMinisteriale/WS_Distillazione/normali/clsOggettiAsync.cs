@@ -321,7 +321,7 @@ namespace Gestione_distinte_telematiche
 
                             #region TitoloAlcolEff
                             //Titolo alcolometrico effettivo
-                            if (riga["AED1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(riga["AED1TAE"].ToString().Trim()) != 0)
                             {
                                 ap.TitoloAlcolEff = Convert.ToDecimal(riga["AED1TAE"].ToString().Trim());
                                 clsModulo.LogContenuti("AcetProdotto1 -> TitoloAlcolEff = " + riga["AED1TAE"].ToString().Trim());
@@ -330,7 +330,7 @@ namespace Gestione_distinte_telematiche
 
                             #region TitoloAlcolPot
                             //Titolo alcolometrico potenziale
-                            if (riga["AED1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(riga["AED1TAP"].ToString().Trim()) != 0)
                             {
                                 ap.TitoloAlcolPot = Convert.ToDecimal(riga["AED1TAP"].ToString().Trim());
                                 clsModulo.LogContenuti("AcetProdotto1 -> TitoloAlcolPot = " + riga["AED1TAP"].ToString().Trim());
@@ -339,7 +339,7 @@ namespace Gestione_distinte_telematiche
 
                             #region GradoAcidita
                             //GradoAcidita
-                            if (riga["AED1TAA"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(riga["AED1TAA"].ToString().Trim()) != 0)
                             {
                                 ap.GradoAcidita = Convert.ToDecimal(riga["AED1TAA"].ToString().Trim());
                                 ap.GradoAciditaSpecified = true;
@@ -349,7 +349,7 @@ namespace Gestione_distinte_telematiche
 
                             #region Montegradi
                             //Montegradi
-                            if (riga["AED1MGR"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(riga["AED1MGR"].ToString().Trim()) != 0)
                             {
                                 ap.Montegradi = Convert.ToDecimal(riga["AED1MGR"].ToString().Trim());
                                 ap.MontegradiSpecified = true;

@@ -109,7 +109,7 @@ namespace Gestione_distinte_telematiche
                             ElmcDesignProd2.Annata = (RegVinoAsync.TipoAnnataCodice)AnnataTable;
                             clsModulo.LogContenuti("ElmcDesignProd2 -> Annata = " + ElmcDesignProd2.Annata.Codice.ToString());
                         }
-                        if (dr["EL21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["EL21MAV"].ToString().Trim()) != 0)
                         {
                             ElmcDesignProd2.MassaVolumica = Convert.ToDecimal(dr["EL21MAV"].ToString().Trim());
                             ElmcDesignProd2.MassaVolumicaSpecified = true;
@@ -226,25 +226,25 @@ namespace Gestione_distinte_telematiche
                             {
                                 elemento.Prodotto.Item = DammiSpabDesignProd1(operazione, progressivo, Convert.ToInt32(dr["SAD1RIG"].ToString().Trim()), CodiceInvioPar);
                             }
-                            if (dr["SAD1PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(dr["SAD1PIG"].ToString().Trim()) != 0)
                             {
                                 elemento.PercIgp = Convert.ToDecimal(dr["SAD1PIG"].ToString().Trim());
                                 elemento.PercIgpSpecified = true;
                                 clsModulo.LogContenuti("SpabProdotto1 -> PercIgp = " + dr["SAD1PIG"].ToString().Trim());
                             }
-                            if (dr["SAD1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(dr["SAD1TAT"].ToString().Trim()) != 0)
                             {
                                 elemento.TitoloAlcolTot = Convert.ToDecimal(dr["SAD1TAT"].ToString().Trim());
                                 elemento.TitoloAlcolTotSpecified = true;
                                 clsModulo.LogContenuti("SpabProdotto1 -> TitoloAlcolTot = " + dr["SAD1TAT"].ToString().Trim());
                             }
-                            if (dr["SAD1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(dr["SAD1TAE"].ToString().Trim()) != 0)
                             {
                                 elemento.TitoloAlcolEff = Convert.ToDecimal(dr["SAD1TAE"].ToString().Trim());
                                 elemento.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("SpabProdotto1 -> TitoloAlcolEff = " + dr["SAD1TAE"].ToString().Trim());
                             }
-                            if (dr["SAD1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(dr["SAD1TAP"].ToString().Trim()) != 0)
                             {
                                 elemento.TitoloAlcolPot = Convert.ToDecimal(dr["SAD1TAP"].ToString().Trim());
                                 elemento.TitoloAlcolPotSpecified = true;
@@ -388,7 +388,7 @@ namespace Gestione_distinte_telematiche
                             SpabDesignProd1.Annata = (RegVinoAsync.TipoAnnata)AnnataTable;
                             clsModulo.LogContenuti("SpabDesignProd1 -> Annata = " + SpabDesignProd1.Annata.Codice.ToString());
                         }
-                        if (dr["SA11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["SA11MAV"].ToString().Trim()) != 0)
                         {
                             SpabDesignProd1.MassaVolumica = Convert.ToDecimal(dr["SA11MAV"].ToString().Trim());
                             SpabDesignProd1.MassaVolumicaSpecified = true;
@@ -447,7 +447,7 @@ namespace Gestione_distinte_telematiche
                         {
                             ElmcDesignProd2.Prodotto.Item = DammiSpabDesignProd2(operazione, progressivo, Convert.ToInt32(dr["SAD2RIG"].ToString().Trim()), CodiceInvioPar);
                         }
-                        if (dr["SAD2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(dr["SAD2TAT"].ToString().Trim()) != 0)
                         {
                             ElmcDesignProd2.TitoloAlcolTot = Convert.ToDecimal(dr["SAD2TAT"].ToString().Trim());
                             clsModulo.LogContenuti("SpabProdotto2 -> TitoloAlcolTot = " + dr["SAD2TAT"].ToString().Trim());

@@ -153,7 +153,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("DeriDesignProd2 -> Annata = " + mydne11.Annata.Codice.ToString());
                         }
                         // no
-                        if (myRiga["DR21MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(myRiga["DR21MAV"].ToString().Trim()) != 0)
                         {
                             mydne11.MassaVolumica = Convert.ToDecimal(myRiga["DR21MAV"].ToString().Trim());
                             mydne11.MassaVolumicaSpecified = true;
@@ -308,25 +308,25 @@ namespace Gestione_distinte_telematiche
                         }
 
                         // se imbottigliato è obbligatorio magari mettolo sempre
-                        if (myRiga["DED1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(myRiga["DED1PIG"].ToString().Trim()) != 0)
                         {
                             mydne1.PercIgp = Convert.ToDecimal(myRiga["DED1PIG"].ToString().Trim());
                             mydne1.PercIgpSpecified = true;
                             clsModulo.LogContenuti("DentProdotto1 -> PercIgp = " + myRiga["DED1PIG"].ToString().Trim());
                         }
-                        if (myRiga["DED1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(myRiga["DED1TAP"].ToString().Trim()) != 0)
                         {
                             mydne1.TitoloAlcolPot = Convert.ToDecimal(myRiga["DED1TAP"].ToString().Trim());
                             mydne1.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("DentProdotto1 -> TitoloAlcolPot = " + myRiga["DED1TAP"].ToString().Trim());
                         }
-                        if (myRiga["DED1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(myRiga["DED1TAE"].ToString().Trim()) != 0)
                         {
                             mydne1.TitoloAlcolEff = Convert.ToDecimal(myRiga["DED1TAE"].ToString().Trim());
                             mydne1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("DentProdotto1 -> TitoloAlcolEff = " + myRiga["DED1TAE"].ToString().Trim());
                         }
-                        if (myRiga["DED1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(myRiga["DED1TAT"].ToString().Trim()) != 0)
                         {
                             mydne1.TitoloAlcolTot = Convert.ToDecimal(myRiga["DED1TAT"].ToString().Trim());
                             mydne1.TitoloAlcolTotSpecified = true;
@@ -501,7 +501,7 @@ namespace Gestione_distinte_telematiche
                             clsModulo.LogContenuti("DentDesignProd1 -> Annata = " + mydne11.Annata.Codice.ToString());
                         }
                         // no
-                        if (myRiga["DE11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(myRiga["DE11MAV"].ToString().Trim()) != 0)
                         {
                             mydne11.MassaVolumica = Convert.ToDecimal(myRiga["DE11MAV"].ToString().Trim());
                             mydne11.MassaVolumicaSpecified = true;

@@ -35,25 +35,25 @@ namespace Gestione_distinte_telematiche
                             acp4.Prodotto.Item = DammiAcetDesignProd4(operazione, progressivo, Convert.ToInt32(drAcp4["AED4RIG"].ToString().Trim()), CodiceInvioPar);
                         }
 
-                        if (drAcp4["AED4TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAcp4["AED4TAE"].ToString().Trim()) != 0)
                         {
                             acp4.TitoloAlcolEff = Convert.ToDecimal(drAcp4["AED4TAE"].ToString().Trim());
                             acp4.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("AcetProdotto4 -> TitoloAlcolEff = " + drAcp4["AED4TAE"].ToString().Trim());
                         }
-                        if (drAcp4["AED4TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAcp4["AED4TAP"].ToString().Trim()) != 0)
                         {
                             acp4.TitoloAlcolPot = Convert.ToDecimal(drAcp4["AED4TAP"].ToString().Trim());
                             acp4.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("AcetProdotto4 -> TitoloAlcolPot = " + drAcp4["AED4TAP"].ToString().Trim());
                         }
-                        if (drAcp4["AED4MGR"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAcp4["AED4MGR"].ToString().Trim()) != 0)
                         {
                             acp4.Montegradi = Convert.ToDecimal(drAcp4["AED4MGR"].ToString().Trim());
                             acp4.MontegradiSpecified = true;
                             clsModulo.LogContenuti("AcetDesignProd4 -> Montegradi = " + drAcp4["AED4MGR"].ToString().Trim());
                         }
-                        if (drAcp4["AED4TAA"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drAcp4["AED4TAA"].ToString().Trim()) != 0)
                         {
                             acp4.GradoAcidita = Convert.ToDecimal(drAcp4["AED4TAA"].ToString().Trim());
                             acp4.GradoAciditaSpecified = true;
@@ -282,25 +282,25 @@ namespace Gestione_distinte_telematiche
                             trp1.CodTenoreZucc = drTrp1["TRD1CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("TrsoProdotto1 -> CodTenoreZucc = " + drTrp1["TRD1CTZ"].ToString().Trim());
                         }
-                        if (drTrp1["TRD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrp1["TRD1PIG"].ToString().Trim()) != 0)
                         {
                             trp1.PercIgp = Convert.ToDecimal(drTrp1["TRD1PIG"].ToString().Trim());
                             trp1.PercIgpSpecified = true;
                             clsModulo.LogContenuti("TrsoProdotto1 -> PercIgp = " + drTrp1["TRD1PIG"].ToString().Trim());
                         }
-                        if (drTrp1["TRD1TAP"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrp1["TRD1TAP"].ToString().Trim()) != 0)
                         {
                             trp1.TitoloAlcolPot = Convert.ToDecimal(drTrp1["TRD1TAP"].ToString().Trim());
                             trp1.TitoloAlcolPotSpecified = true;
                             clsModulo.LogContenuti("TrsoProdotto1 -> TitoloAlcolPot = " + drTrp1["TRD1TAP"].ToString().Trim());
                         }
-                        if (drTrp1["TRD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrp1["TRD1TAE"].ToString().Trim()) != 0)
                         {
                             trp1.TitoloAlcolEff = Convert.ToDecimal(drTrp1["TRD1TAE"].ToString().Trim());
                             trp1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("TrsoProdotto1 -> TitoloAlcolEff = " + drTrp1["TRD1TAE"].ToString().Trim());
                         }
-                        if (drTrp1["TRD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTrp1["TRD1TAT"].ToString().Trim()) != 0)
                         {
                             trp1.TitoloAlcolTot = Convert.ToDecimal(drTrp1["TRD1TAT"].ToString().Trim());
                             trp1.TitoloAlcolTotSpecified = true;
@@ -448,7 +448,7 @@ namespace Gestione_distinte_telematiche
                             tds1.Annata = (TipoAnnata)arAnna;
                             clsModulo.LogContenuti("TrsoDesignProd1 -> Annata = " + tds1.Annata.Codice.ToString());
                         }
-                        if (drTds1["TR11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drTds1["TR11MAV"].ToString().Trim()) != 0)
                         {
                             tds1.MassaVolumica = Convert.ToDecimal(drTds1["TR11MAV"].ToString().Trim());
                             tds1.MassaVolumicaSpecified = true;

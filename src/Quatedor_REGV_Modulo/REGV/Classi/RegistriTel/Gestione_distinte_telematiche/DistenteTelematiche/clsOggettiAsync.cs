@@ -101,25 +101,25 @@ namespace Gestione_distinte_telematiche
                                 LielProdottoX.Prodotto.Item = DammiLielDesignProd1(operazione, progressivo, Convert.ToInt32(drLIELD1["LID1RIG"].ToString().Trim()), CodiceInvioPar);
                             }
 
-                            if (drLIELD1["LID1PIG"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drLIELD1["LID1PIG"].ToString().Trim()) != 0)
                             {
                                 LielProdottoX.PercIgp = Convert.ToDecimal(drLIELD1["LID1PIG"].ToString().Trim());
                                 LielProdottoX.PercIgpSpecified = true;
                                 clsModulo.LogContenuti("LielDesignProd1 -> PercIgp = " + drLIELD1["LID1PIG"].ToString().Trim());
                             }
-                            if (drLIELD1["LID1TAP"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drLIELD1["LID1TAP"].ToString().Trim()) != 0)
                             {
                                 LielProdottoX.TitoloAlcolPot = Convert.ToDecimal(drLIELD1["LID1TAP"].ToString().Trim());
                                 LielProdottoX.TitoloAlcolPotSpecified = true;
                                 clsModulo.LogContenuti("LielDesignProd1 -> TitoloAlcolPot = " + drLIELD1["LID1TAP"].ToString().Trim());
                             }
-                            if (drLIELD1["LID1TAE"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drLIELD1["LID1TAE"].ToString().Trim()) != 0)
                             {
                                 LielProdottoX.TitoloAlcolEff = Convert.ToDecimal(drLIELD1["LID1TAE"].ToString().Trim());
                                 LielProdottoX.TitoloAlcolEffSpecified = true;
                                 clsModulo.LogContenuti("LielDesignProd1 -> TitoloAlcolEff = " + drLIELD1["LID1TAE"].ToString().Trim());
                             }
-                            if (drLIELD1["LID1TAT"].ToString().Trim() != "0")
+                            if (Convert.ToDecimal(drLIELD1["LID1TAT"].ToString().Trim()) != 0)
                             {
                                 LielProdottoX.TitoloAlcolTot = Convert.ToDecimal(drLIELD1["LID1TAT"].ToString().Trim());
                                 LielProdottoX.TitoloAlcolTotSpecified = true;
@@ -182,7 +182,7 @@ namespace Gestione_distinte_telematiche
                         EvalProdotto2X.TitoloAlcolEff = Convert.ToDecimal(drEv21["EVD2TAE"].ToString().Trim());
                         clsModulo.LogContenuti("EvalProdotto2 -> TitoloAlcolEff = " + drEv21["EVD2TAE"].ToString().Trim());
 
-                        if (drEv21["EVD2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drEv21["EVD2TAT"].ToString().Trim()) != 0)
                         {
                             EvalProdotto2X.TitoloAlcolTot = Convert.ToDecimal(drEv21["EVD2TAT"].ToString().Trim());
                             EvalProdotto2X.TitoloAlcolTotSpecified = true;
@@ -276,13 +276,13 @@ namespace Gestione_distinte_telematiche
                             EvalProdotto3X.Prodotto.Item = DammiEvalDesignProd3(operazione, progressivo, Convert.ToInt32(drEv31["EVD3RIG"].ToString().Trim()), CodiceInvio);
                         }
 
-                        if (drEv31["EVD3TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drEv31["EVD3TAT"].ToString().Trim()) != 0)
                         {
                             EvalProdotto3X.TitoloAlcolTot = Convert.ToDecimal(drEv31["EVD3TAT"].ToString().Trim());
                             EvalProdotto3X.TitoloAlcolTotSpecified = true;
                             clsModulo.LogContenuti("EvalProdotto3 -> TitoloAlcolTot = " + drEv31["EVD3TAT"].ToString().Trim());
                         }
-                        if (drEv31["EVD3TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drEv31["EVD3TAE"].ToString().Trim()) != 0)
                         {
                             EvalProdotto3X.TitoloAlcolEff = Convert.ToDecimal(drEv31["EVD3TAE"].ToString().Trim());
                             EvalProdotto3X.TitoloAlcolEffSpecified = true;
