@@ -163,6 +163,7 @@ namespace Gestione_distinte_telematiche
                 {
                     clsModulo.LogContenuti("InvioAggSoggetti -> Non ci sono soggetti col Codice Invio = " + ProgressivoAs);
                 }
+                InvioSoggOK = true;
             }
             catch (Exception Ex)
             {
@@ -421,6 +422,7 @@ namespace Gestione_distinte_telematiche
                 {
                     clsModulo.LogContenuti("InvioAggVigne -> Non ci sono vigne col Codice Invio = " + ProgressivoAs);
                 }
+                InvioVignaOK = true;
             }
             catch (Exception Ex)
             {
