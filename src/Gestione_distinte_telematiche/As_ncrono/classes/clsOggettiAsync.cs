@@ -265,7 +265,7 @@ namespace Gestione_distinte_telematiche
             try
             {
 
-                DataTable dtCASDD1 = clsModulo.datiTabODBC("SELECT * FROM " + clsModulo.ditta.Trim() + ".CASDD1" + clsModulo.SuffissoVista + " WHERE CAD1PRG = " + progressivo.ToString());
+                DataTable dtCASDD1 = clsModulo.datiTabODBC("SELECT * FROM " + clsModulo.ditta.Trim() + ".CASDD1" + clsModulo.SuffissoVista + " WHERE CAD1OPE = '" + operazione.Trim().Replace("'", "''") + "' AND CAD1PRG = " + progressivo.ToString());
 
                 if (dtCASDD1 != null)
                 {
