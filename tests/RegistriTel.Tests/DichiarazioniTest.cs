@@ -180,6 +180,23 @@ namespace RegistriTel.Tests
         }
 
         [Fact]
+        public void N_ConferenteSenzaProdottiDop()
+        {
+            // regione 06: il primo conferente del quadro F non ha prodotti DOP/IGP
+            Richiesta("SOLBERIXPRODUZIONEPREP", "DICP6", "DICP", "06");
+            Programma.Sql("INSERT INTO " + D + "GESIT00F (GETRI, GEINV, GESTB, GEUTO, GEPWO, GEICQ, GEIFI) VALUES"
+                          + " ('SOLBERIXPRODUZIONEVISU', 'DICP6', 'DICP', 'utente', 'password', '06', '01234567890')");
+            Programma.Sql("DELETE FROM " + D + "QDID000F WHERE QUPRG = 'DICP6'");
+            Programma.Esegui("DICP6", "Y", Programma.Ditta);
+            Programma.Esegui("DICP6", "N", Programma.Ditta);
+
+            string dove = " WHERE QUISR = '06' AND QUPRG = 'DICP6' AND QUNDI = " + Righe("SELECT QUNDI FROM " + D + "QDID000F WHERE QUPRG = 'DICP6'").Single()[0];
+            Assert.Equal(new[] { "11111111111", "22222222222" },
+                Righe("SELECT DISTINCT QUCFS_F FROM " + D + "QDPF000F" + dove + " ORDER BY QUCFS_F").Select(r => r[0].ToString()));
+            Assert.Equal(new[] { "22222222222 Conferente Due" }, Righe("SELECT * FROM " + D + "QDPV000F" + dove).Select(r => r["QUCFS_F"] + " " + r["QURSO_F"]));
+        }
+
+        [Fact]
         public void N_SenzaDichiarazionePreparata()
         {
             Richiesta("SOLBERIXPRODUZIONEVISU", "DICN1", "DICN", "05");

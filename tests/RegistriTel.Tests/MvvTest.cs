@@ -138,8 +138,9 @@ namespace RegistriTel.Tests
 
             Ricevuto("RMVM03", numero, "01");
             Richiesta("PRNMVVSIRPV", "RMVM03", "03000000003", "000803");
-            Esegui("RMVM03", "V");
+            log = Esegui("RMVM03", "V");
             Assert.Contains("MVV n. " + numero, Pdf(Path.Combine(Xml, "Richiesta_stampa_MVV.pdf")));
+            Assert.Contains("Richiesta_stampa_MVV.pdf (" + numero + ")", log);
         }
 
         [Fact]

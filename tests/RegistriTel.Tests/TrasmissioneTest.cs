@@ -244,6 +244,37 @@ namespace RegistriTel.Tests
         }
 
         [Fact]
+        public void ProdottiDesignatiSenzaPraticheEnologiche()
+        {
+            // prodotto senza codice, descritto dalla sua designazione (stato fisico L, massa volumica zero con la scala) senza pratiche enologiche
+            const string inv = "TRADES";
+            var designati = new[] { ("ACID", "1"), ("APRT", "1"), ("APRT", "3"), ("AVLT", "1"), ("DISA", "1"), ("DISA", "3"), ("DOLC", "3"), ("EVAL", "1"), ("EVAL", "3"), ("SPGS", "2") };
+            Registro.Invio(inv);
+            foreach (var (codice, n) in designati.Select(d => d.Item1).Distinct().Select((c, n) => (c, n)))
+                Registro.Operazione(inv, " ", codice, 74001 + n, 201 + n);
+            foreach (var (codice, d) in designati)
+            {
+                int prg = Convert.ToInt32(Programma.Sql("SELECT miprg FROM ditta1.mipaaf WHERE miinv = '" + inv + "' AND miope = '" + codice + "'").Rows[0][0]);
+                string[] Colonne(string tabella) => Programma.Sql("SELECT column_name FROM information_schema.columns WHERE table_schema = 'ditta1' AND table_name = '"
+                    + tabella + "' ORDER BY ordinal_position").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+                string prodotto = codice.ToLower() + "d" + d, designazione = prodotto + "1";
+                Registro.Sql("UPDATE ditta1." + prodotto + " SET " + Colonne(prodotto).Single(c => c.EndsWith("co1")) + " = ' ' WHERE " + Colonne(prodotto).Single(c => c.EndsWith("prg")) + " = " + prg);
+                var colonne = Colonne(designazione);
+                Registro.Sql("DELETE FROM ditta1." + designazione + " WHERE " + colonne.Single(c => c.EndsWith("prg")) + " = " + prg);
+                Registro.Sql("INSERT INTO ditta1." + designazione + " (" + string.Join(", ", colonne) + ") VALUES (" + string.Join(", ", colonne.Select(c =>
+                    c.EndsWith("ope") ? "'" + codice + "'" : c.EndsWith("prg") ? prg.ToString() : c.EndsWith("rig") ? "1" : c.EndsWith("csf") ? "'L'" : c.EndsWith("mav") ? "0.00" : "DEFAULT")) + ")");
+            }
+            var operazioni = Registro.Esegui(inv, "T", Programma.Ditta).Richieste.Di("OperSiRPV").Operazioni();
+
+            foreach (var codice in designati.Select(d => d.Item1).Distinct())
+            {
+                XElement op = operazioni.Single(o => o.Key.StartsWith(codice)).Value;
+                Assert.True(designati.Count(d => d.Item1 == codice) == op.Tutti("CodStatoFisico").Count(c => c.Value == "L"), codice + ": " + op);
+                Assert.Empty(op.Tutti("MassaVolumica"));
+            }
+        }
+
+        [Fact]
         public void EsitoConElementiRifiutati()
         {
             // aggiornamenti di elementi mai trasmessi: lo stand-in li rifiuta (E02)
