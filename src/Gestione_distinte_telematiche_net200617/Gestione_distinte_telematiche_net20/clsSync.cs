@@ -76,6 +76,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetOperSiRP -> Client.GetOperSiRPV", CodiceInvio);
+                        getOperOutput = null;
                     }
 
                     if (getOperOutput.Esito != null)
@@ -207,6 +208,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetCancOperSiRPV -> Client.GetCancOperSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -339,6 +341,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetVigneSiRPV -> Client.GetVigneSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -447,6 +450,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetVasiSiRPV -> Client.GetVasiSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -547,6 +551,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetCancVasiSiRPV -> Client.GetCancVasiSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -652,6 +657,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetSoggSiRPV -> Client.GetSoggSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)
@@ -753,6 +759,7 @@ namespace Gestione_distinte_telematiche
                     catch (Exception exe)
                     {
                         clsModulo.LogException(exe, "GetCancSoggSiRPV -> Client.GetCancSoggSiRPV", CodiceInvio);
+                        output = null;
                     }
 
                     if (output.Esito != null)

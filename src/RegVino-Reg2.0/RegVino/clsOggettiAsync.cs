@@ -123,8 +123,11 @@ namespace Gestione_distinte_telematiche
                         object vetPraticheEnologiche = GetPraticheEnologiche(drDolcDesignProd3["DO31OPE"].ToString().Trim(),
                           Convert.ToInt32(drDolcDesignProd3["DO31PRG"].ToString().Trim()),
                           Convert.ToInt32(drDolcDesignProd3["DO31RIG"].ToString().Trim()), CodiceInvioPar);
-                        dolcDesignProd3.PraticheEnologiche = (PraticheEnologiche[])vetPraticheEnologiche;
-                        clsModulo.LogContenuti("DolcDesignProd3 -> Nr. PraticheEnologiche = " + dolcDesignProd3.PraticheEnologiche.Length.ToString());
+                        if (vetPraticheEnologiche != null)
+                        {
+                            dolcDesignProd3.PraticheEnologiche = (PraticheEnologiche[])vetPraticheEnologiche;
+                            clsModulo.LogContenuti("DolcDesignProd3 -> Nr. PraticheEnologiche = " + dolcDesignProd3.PraticheEnologiche.Length.ToString());
+                        }
 
                         object vetTipoAnnata = GetTipoAnna(drDolcDesignProd3["DO31OPE"].ToString().Trim(),
                            Convert.ToInt32(drDolcDesignProd3["DO31PRG"].ToString().Trim()),
@@ -274,19 +277,19 @@ return (Operazione);
                             deriProdotto1.CodTenoreZucc = drDeriProdotto1["DRD1CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("DeriDesignProd1 -> CodTenoreZucc = " + drDeriProdotto1["DRD1CTZ"].ToString().Trim());
                         }
-                        if (drDeriProdotto1["DRD1PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriProdotto1["DRD1PIG"].ToString().Trim()) != 0)
                         {
                             deriProdotto1.PercIgp = Convert.ToDecimal(drDeriProdotto1["DRD1PIG"].ToString().Trim());
                             deriProdotto1.PercIgpSpecified = true;
                             clsModulo.LogContenuti("DeriDesignProd1 -> PercIgp = " + drDeriProdotto1["DRD1PIG"].ToString().Trim());
                         }
-                        if (drDeriProdotto1["DRD1TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriProdotto1["DRD1TAE"].ToString().Trim()) != 0)
                         {
                             deriProdotto1.TitoloAlcolEff = Convert.ToDecimal(drDeriProdotto1["DRD1TAE"].ToString().Trim());
                             deriProdotto1.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("DeriDesignProd1 -> TitoloAlcolEff = " + drDeriProdotto1["DRD1TAE"].ToString().Trim());
                         }
-                        if (drDeriProdotto1["DRD1TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriProdotto1["DRD1TAT"].ToString().Trim()) != 0)
                         {
                             deriProdotto1.TitoloAlcolTot = Convert.ToDecimal(drDeriProdotto1["DRD1TAT"].ToString().Trim());
                             deriProdotto1.TitoloAlcolTotSpecified = true;
@@ -448,7 +451,7 @@ return (deriProdotto1);
                             clsModulo.LogContenuti("DeriDesignProd1 -> Annata = " + DeriDesignProd1.Annata.Codice.ToString());
                         }
 
-                        if (drDeriDesignProd1["DR11MAV"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriDesignProd1["DR11MAV"].ToString().Trim()) != 0)
                         {
                             DeriDesignProd1.MassaVolumica = Convert.ToDecimal(drDeriDesignProd1["DR11MAV"].ToString().Trim());
                             DeriDesignProd1.MassaVolumicaSpecified = true;
@@ -526,19 +529,19 @@ return (DeriDesignProd1);
                             deriProdotto2.CodTenoreZucc = drDeriDesignProd2["DRD2CTZ"].ToString().Trim();
                             clsModulo.LogContenuti("DeriProdotto2 -> CodTenoreZucc = " + drDeriDesignProd2["DRD2CTZ"].ToString().Trim());
                         }
-                        if (drDeriDesignProd2["DRD2PIG"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriDesignProd2["DRD2PIG"].ToString().Trim()) != 0)
                         {
                             deriProdotto2.PercIgp = Convert.ToDecimal(drDeriDesignProd2["DRD2PIG"].ToString().Trim());
                             deriProdotto2.PercIgpSpecified = true;
                             clsModulo.LogContenuti("DeriProdotto2 -> PercIgp = " + drDeriDesignProd2["DRD2PIG"].ToString().Trim());
                         }
-                        if (drDeriDesignProd2["DRD2TAE"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriDesignProd2["DRD2TAE"].ToString().Trim()) != 0)
                         {
                             deriProdotto2.TitoloAlcolEff = Convert.ToDecimal(drDeriDesignProd2["DRD2TAE"].ToString().Trim());
                             deriProdotto2.TitoloAlcolEffSpecified = true;
                             clsModulo.LogContenuti("DeriProdotto2 -> TitoloAlcolPot = " + drDeriDesignProd2["DRD2TAE"].ToString().Trim());
                         }
-                        if (drDeriDesignProd2["DRD2TAT"].ToString().Trim() != "0")
+                        if (Convert.ToDecimal(drDeriDesignProd2["DRD2TAT"].ToString().Trim()) != 0)
                         {
                             deriProdotto2.TitoloAlcolTot = Convert.ToDecimal(drDeriDesignProd2["DRD2TAT"].ToString().Trim());
                             deriProdotto2.TitoloAlcolTotSpecified = true;

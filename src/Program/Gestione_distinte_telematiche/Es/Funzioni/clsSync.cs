@@ -96,6 +96,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        ris = null;
                         clsModulo.XML_Invio(ChiudiCampagnasiRPV, "Richiesta_Chiusura_Campagna");
                         String msg = null;
                         String codiceMsg = "";
@@ -122,7 +123,7 @@ namespace Gestione_distinte_telematiche
                         clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in chiusura campagna " + ex.Message, "", Progressivo);
                         clsModulo.LogException(ex, "ChiudiCampagnaPrecSiRPV -> Client.ChiudiCampagnaPrecSiRPV", "");
                     }
-                    if (ris.Esito != null)
+                    if (ris != null && ris.Esito != null)
                     {
                         if (ris.Esito.codice == "000")
                             inviaAgain = true;
@@ -136,7 +137,7 @@ namespace Gestione_distinte_telematiche
                 //adesso = sottraggo la data iniziale a quella finale                   
                 int time = (DateTime.Now - adesso).Minutes;
                 clsModulo.LogContenuti("FINE chiamata Client.ChiudiCampagnaPrecSiRPV ci ha messo " + time.ToString() + " minuti");
-                if (ris.Esito != null)
+                if (ris != null && ris.Esito != null)
                 {
                     string MsgEsito = "ChiudiCampagnaPrecSiRPV -> Esito Generale: " + ris.Esito.codice + " " + ris.Esito.messaggio;
                     clsModulo.LogContenuti("ChiudiCampagnaPrecSiRPV -> Messaggio Esito Generale: " + MsgEsito);
@@ -216,6 +217,7 @@ namespace Gestione_distinte_telematiche
                         {
                             try
                             {
+                                RIS = null;
                                 string PathPdf = clsModulo.getPathPrg() + "\\XML\\" + "Richiesta_inserimento_convalida_MVV" + ".pdf";
                                 clsModulo.CANCELLA_PDF(PathPdf);
 
@@ -271,7 +273,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in inserimento validazione MVV " + ex.Message, "", Progressivo);
                                 clsModulo.LogException(ex, "MVVSiRPV -> Client.MVVSiRPV", "");
                             }
-                            if (RIS.Esito != null)
+                            if (RIS != null && RIS.Esito != null)
                             {
                                 if (RIS.Esito.codice == "000")
                                     inviaAgain = true;
@@ -285,7 +287,7 @@ namespace Gestione_distinte_telematiche
                         //adesso = sottraggo la data iniziale a quella finale                   
                         int time = (DateTime.Now - adesso).Minutes;
                         clsModulo.LogContenuti("FINE chiamata Client.MVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                        if (RIS.Esito != null)
+                        if (RIS != null && RIS.Esito != null)
                         {
                             string MsgEsito = "MVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                             clsModulo.XML_Invio(RIS, "output_inserimento_convalida_MVV");
@@ -366,6 +368,7 @@ namespace Gestione_distinte_telematiche
                         {
                             try
                             {
+                                RIS = null;
                                 string PathPdf = clsModulo.getPathPrg() + "\\XML\\" + "Richiesta_stampa_MVV" + ".pdf";
                                 clsModulo.CANCELLA_PDF(PathPdf);
 
@@ -392,7 +395,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in annullamento MVV " + ex.Message, "", Progressivo);
                                 clsModulo.LogException(ex, "AnnMVVSiRPVInput -> Client.AnnMVVSiRPVInput", "");
                             }
-                            if (RIS.Esito != null)
+                            if (RIS != null && RIS.Esito != null)
                             {
                                 if (RIS.Esito.codice == "000")
                                     inviaAgain = true;
@@ -406,7 +409,7 @@ namespace Gestione_distinte_telematiche
                         //adesso = sottraggo la data iniziale a quella finale                   
                         int time = (DateTime.Now - adesso).Minutes;
                         clsModulo.LogContenuti("FINE chiamata Client.AnnMVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                        if (RIS.Esito != null)
+                        if (RIS != null && RIS.Esito != null)
                         {
                             string MsgEsito = "AnnMVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                             clsModulo.LogContenuti("AnnMVVSiRPV-> Messaggio Esito Generale: " + MsgEsito);
@@ -463,6 +466,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        RIS = null;
                         string PathPdf = clsModulo.getPathPrg() + "\\XML\\" + "Richiesta_stampa_MVV" + ".pdf";
                         clsModulo.CANCELLA_PDF(PathPdf);
 
@@ -488,7 +492,7 @@ namespace Gestione_distinte_telematiche
                         clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in annullamento MVV " + ex.Message, "", Progressivo);
                         clsModulo.LogException(ex, "AnnMVVSiRPVInput -> Client.AnnMVVSiRPVInput", "");
                     }
-                    if (RIS.Esito != null)
+                    if (RIS != null && RIS.Esito != null)
                     {
                         if (RIS.Esito.codice == "000")
                             inviaAgain = true;
@@ -502,7 +506,7 @@ namespace Gestione_distinte_telematiche
                 //adesso = sottraggo la data iniziale a quella finale                   
                 int time = (DateTime.Now - adesso).Minutes;
                 clsModulo.LogContenuti("FINE chiamata Client.AnnMVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                if (RIS.Esito != null)
+                if (RIS != null && RIS.Esito != null)
                 {
                     string MsgEsito = "AnnMVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                     clsModulo.LogContenuti("AnnMVVSiRPV-> Messaggio Esito Generale: " + MsgEsito);
@@ -589,6 +593,7 @@ namespace Gestione_distinte_telematiche
                         {
                             try
                             {
+                                RIS = null;
 
                                 clsModulo.XML_Invio(StampaMvvsiRPV, "Richiesta_Stampa_MVV");
                                 Esito_MVV_Telematica = null;
@@ -616,7 +621,7 @@ namespace Gestione_distinte_telematiche
                                 clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in annullamento MVV " + ex.Message, "", Progressivo);
                                 clsModulo.LogException(ex, "AnnMVVSiRPVInput -> Client.AnnMVVSiRPVInput", "");
                             }
-                            if (RIS.Esito != null)
+                            if (RIS != null && RIS.Esito != null)
                             {
                                 if (RIS.Esito.codice == "000")
                                     inviaAgain = true;
@@ -630,7 +635,7 @@ namespace Gestione_distinte_telematiche
                         //adesso = sottraggo la data iniziale a quella finale                   
                         int time = (DateTime.Now - adesso).Minutes;
                         clsModulo.LogContenuti("FINE chiamata Client.PrnMVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                        if (RIS.Esito != null)
+                        if (RIS != null && RIS.Esito != null)
                         {
                             string MsgEsito = "PrnMVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                             clsModulo.LogContenuti("PrnMVVSiRPV-> Messaggio Esito Generale: " + MsgEsito);
@@ -688,6 +693,7 @@ namespace Gestione_distinte_telematiche
                 {
                     try
                     {
+                        RIS = null;
 
                         clsModulo.XML_Invio(StampaMvvsiRPV, "Richiesta_Stampa_MVV");
                         Esito_MVV_Telematica = null;
@@ -712,7 +718,7 @@ namespace Gestione_distinte_telematiche
                         clsModulo.InserisciMsgErr("", -1, -1, -1, "problemi in annullamento MVV " + ex.Message, "", Progressivo);
                         clsModulo.LogException(ex, "AnnMVVSiRPVInput -> Client.AnnMVVSiRPVInput", "");
                     }
-                    if (RIS.Esito != null)
+                    if (RIS != null && RIS.Esito != null)
                     {
                         if (RIS.Esito.codice == "000")
                             inviaAgain = true;
@@ -726,7 +732,7 @@ namespace Gestione_distinte_telematiche
                 //adesso = sottraggo la data iniziale a quella finale                   
                 int time = (DateTime.Now - adesso).Minutes;
                 clsModulo.LogContenuti("FINE chiamata Client.PrnMVVSiRPV ci ha messo " + time.ToString() + " minuti");
-                if (RIS.Esito != null)
+                if (RIS != null && RIS.Esito != null)
                 {
                     string MsgEsito = "PrnMVVSiRPV -> Esito Generale: " + RIS.Esito.codice + " " + RIS.Esito.messaggio;
                     clsModulo.LogContenuti("PrnMVVSiRPV-> Messaggio Esito Generale: " + MsgEsito);
