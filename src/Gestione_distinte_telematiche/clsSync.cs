@@ -16,7 +16,7 @@ namespace Gestione_distinte_telematiche
         public static void GetCancVigneSiRPV(string IdTrasmissione)
         {
             string strInvioInCorso = "";
-            Boolean blnOk = false;
+            Boolean blnInCorso = false;
 
             try
             {
@@ -52,11 +52,11 @@ namespace Gestione_distinte_telematiche
                     }
 
                     if (output.Esito != null && output.Esito.codice == "000")
-                        blnOk = true;
+                        blnInCorso = true;
                     else
-                        blnOk = false;
+                        blnInCorso = false;
 
-                } while (blnOk == true);
+                } while (blnInCorso == true);
                 int dtMin = (DateTime.Now - t1).Minutes;
                 clsModulo.LogContenuti("FINE chiamata Client.GetCancVigneSiRPV ci ha messo " + dtMin.ToString() + " minuti");
 
