@@ -20,12 +20,12 @@ namespace Gestione_distinte_telematiche
 	public static partial class clsSync
 	{
 
-		private static void Crea_QUADROG_V(string Progressivo,String Stabilimento,String IstatRegione,Int64 idSolberixzione,QuadroG_V quadroG_V)
+		private static void Crea_QUADROG_V(string Progressivo,String Stabilimento,String IstatRegione,Int64 idDichiarazione,QuadroG_V quadroG_V)
 		{
 			string QUPRG = Progressivo;
 			String QUSTA = Stabilimento;
 			String QUISR = IstatRegione;
-			Int64 QUNDI = idSolberixzione;
+			Int64 QUNDI = idDichiarazione;
 			String QUTVI = "Vino ottenuto rosso";
 			decimal QUQTA = quadroG_V.Vino.VinoOttenuto.Rosso;
 			 Scrivi_QDGV000F(QUPRG, QUISR, QUNDI, QUTVI, QUQTA);
@@ -136,12 +136,12 @@ namespace Gestione_distinte_telematiche
 
 
 
-		private static void Crea_QUADRO_F(string Progressivo,String Stabilimento,String IstatRegione,Int64 idSolberixzione, FornitoreDestinatarioQuadroF[] fornitoreDestinatarioQuadroF)
+		private static void Crea_QUADRO_F(string Progressivo,String Stabilimento,String IstatRegione,Int64 idDichiarazione, FornitoreDestinatarioQuadroF[] fornitoreDestinatarioQuadroF)
 		{
 			string QUPRG = Progressivo;
 			String QUSTA = Stabilimento;
 			String QUISR = IstatRegione;
-			Int64 QUNDI = idSolberixzione;
+			Int64 QUNDI = idDichiarazione;
 			String QUCFS_F = "";
 			String QURSO_F = "";
 			String QUCOG_F = "";
@@ -224,12 +224,12 @@ namespace Gestione_distinte_telematiche
 
 		}
 
-		private static void Crea_QUADRO_ID(string Progressivo,String Stabilimento,String IstatRegione,Int64 idSolberixzione, FornitoreDestinatarioQuadroF[] fornitoreDestinatarioQuadroF)
+		private static void Crea_QUADRO_ID(string Progressivo,String Stabilimento,String IstatRegione,Int64 idDichiarazione, FornitoreDestinatarioQuadroF[] fornitoreDestinatarioQuadroF)
 		{
 			string QUPRG = Progressivo;
 			String QUSTA = Stabilimento;
 			String QUISR = IstatRegione;
-			Int64 QUNDI = idSolberixzione;
+			Int64 QUNDI = idDichiarazione;
 
 			Scrivi_QDID000F(QUPRG, QUISR, QUNDI);
 

@@ -413,7 +413,7 @@ namespace Gestione_distinte_telematiche
             return dt != null && dt.Rows.Count > 0 ? Convert.ToInt32(dt.Rows[0][0]) : 0;
         }
 
-        public static string getIdSolberixzioneProduzione(string codInvio, string istatRegione)
+        public static string getIdDichiarazioneProduzione(string codInvio, string istatRegione)
         {
             //Id dell'ultimo calcolo della dichiarazione di produzione preparato (QDID000F), "" se non c'è
 

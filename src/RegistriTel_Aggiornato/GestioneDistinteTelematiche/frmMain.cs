@@ -218,25 +218,25 @@ namespace Gestione_distinte_telematiche
                     {
                         SplashScreen.UdpateTestataText("Registro carico/scarico vitivinicolo");
                         tipo_operazione = "Calcolo acquisizione solberixzione Giacenza";
-                        RichiestaVisSolberixzioneGiacenza(tipo_operazione, codInvio);
+                        RichiestaVisDichiarazioneGiacenza(tipo_operazione, codInvio);
                     }
                     else if (operazione.ToUpper().Equals("D"))
                     {
                         SplashScreen.UdpateTestataText("Registro carico/scarico vitivinicolo");
                         tipo_operazione = " Solberixzione Giacenza ";
-                        RichiestaSolberixzioneGiacenza(tipo_operazione, codInvio);
+                        RichiestaDichiarazioneGiacenza(tipo_operazione, codInvio);
                     }
                     else if (operazione.ToUpper().Equals("Y"))
                     {
                         SplashScreen.UdpateTestataText("Registro carico/scarico vitivinicolo");
                         tipo_operazione = " Solberixzione Produzione preparazione ";
-                        RichiestaSolberixzioneProduzionePreparazione(tipo_operazione, codInvio);
+                        RichiestaDichiarazioneProduzionePreparazione(tipo_operazione, codInvio);
                     }
                     else if (operazione.ToUpper().Equals("N"))
                     {
                         SplashScreen.UdpateTestataText("Registro carico/scarico vitivinicolo");
                         tipo_operazione = " Solberixzione Produzione acquisizione dati ";
-                        RichiestaSolberixzioneProduzioneAcquisizione(tipo_operazione, codInvio);
+                        RichiestaDichiarazioneProduzioneAcquisizione(tipo_operazione, codInvio);
                     }
                     else if (operazione.ToUpper().Equals("I"))
                     {
@@ -459,7 +459,7 @@ namespace Gestione_distinte_telematiche
             clsModulo.VisualizzaMessaggi("VISDOPIGPSIRPV", Progressivo, "Sincronizzazione dop/igp");
         }
 
-        private void RichiestaVisSolberixzioneGiacenza(string TipoOperazione, string Progressivo)
+        private void RichiestaVisDichiarazioneGiacenza(string TipoOperazione, string Progressivo)
         {
             //Operazione di aggiornamento del progressivo gestito TESIT00F
 
@@ -510,7 +510,7 @@ namespace Gestione_distinte_telematiche
         }
 
 
-        private void RichiestaSolberixzioneGiacenza(string TipoOperazione, string Progressivo)
+        private void RichiestaDichiarazioneGiacenza(string TipoOperazione, string Progressivo)
         {
             //Operazione di aggiornamento del progressivo gestito TESIT00F
 
@@ -541,7 +541,7 @@ namespace Gestione_distinte_telematiche
                         Thread.Sleep(1000);
                         SplashScreen.UdpateStatusText(TipoOperazione.Trim() + " in corso");
                         Thread.Sleep(1000);
-                        clsSync.SolberixzioniGiacenza(Progressivo);
+                        clsSync.DichiarazioniGiacenza(Progressivo);
 
 
                     }
@@ -556,7 +556,7 @@ namespace Gestione_distinte_telematiche
             clsModulo.VisualizzaMessaggi("SOLBERIXZIONEGIACENZA", Progressivo, "");
         }
 
-        private void RichiestaSolberixzioneProduzionePreparazione(string TipoOperazione, string Progressivo)
+        private void RichiestaDichiarazioneProduzionePreparazione(string TipoOperazione, string Progressivo)
         {
             //Operazione di aggiornamento del progressivo gestito TESIT00F
 
@@ -591,7 +591,7 @@ namespace Gestione_distinte_telematiche
                         Thread.Sleep(1000);
                         SplashScreen.UdpateStatusText(TipoOperazione.Trim() + " in corso");
                         Thread.Sleep(1000);
-                        clsSync.SolberixzioniProduzionePrep(Progressivo, CodStabilimento, CodIcqrf);
+                        clsSync.DichiarazioniProduzionePrep(Progressivo, CodStabilimento, CodIcqrf);
 
 
                     }
@@ -606,10 +606,10 @@ namespace Gestione_distinte_telematiche
             clsModulo.VisualizzaMessaggi("SOLBERIXPRODUZIONEPREP", Progressivo, "");
         }
 
-        private void RichiestaSolberixzioneProduzioneAcquisizione(string TipoOperazione, string Progressivo)
+        private void RichiestaDichiarazioneProduzioneAcquisizione(string TipoOperazione, string Progressivo)
         {
             //Operazione di aggiornamento del progressivo gestito TESIT00F
-            String IdSolberixzioneProduzione = "";
+            String IdDichiarazioneProduzione = "";
 
             DataTable dt = clsModulo.datiTabODBC("SELECT * FROM " + clsModulo.ditta.Trim() + ".GESIT00F WHERE GETRI='SOLBERIXPRODUZIONEVISU' AND GEINV='" + SqlText(Progressivo) + "'  AND GERKA= ' '");
 
@@ -635,9 +635,9 @@ namespace Gestione_distinte_telematiche
 
                     try
                     {
-                        IdSolberixzioneProduzione = clsModulo.getIdSolberixzioneProduzione(Progressivo, CodIcqrf);
+                        IdDichiarazioneProduzione = clsModulo.getIdDichiarazioneProduzione(Progressivo, CodIcqrf);
 
-                        if (IdSolberixzioneProduzione.Trim().Length > 0)
+                        if (IdDichiarazioneProduzione.Trim().Length > 0)
                         {
                             clsModulo.XML_Cancella();
                             clsModulo.CancellazioneLog();
@@ -645,7 +645,7 @@ namespace Gestione_distinte_telematiche
                             Thread.Sleep(1000);
                             SplashScreen.UdpateStatusText(TipoOperazione.Trim() + " in corso");
                             Thread.Sleep(1000);
-                            clsSync.SolberixzioniProduzioneVis(Progressivo, CodStabilimento, CodIcqrf, long.Parse(IdSolberixzioneProduzione));
+                            clsSync.DichiarazioniProduzioneVis(Progressivo, CodStabilimento, CodIcqrf, long.Parse(IdDichiarazioneProduzione));
                         }
                         else
                         {

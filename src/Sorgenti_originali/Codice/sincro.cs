@@ -168,10 +168,10 @@ namespace Gestione_distinte_telematiche
 
             clsModulo.UpdateEsito(" WHERE TEINV = '" + EscapeSqlValue(Progressivo) + "'", "", "", "",
                 "", "", "", "", "", "", "", "", "", "", "", "S");
-        } // Fine VisSolberixzioneGiacenza
+        } // Fine VisDichiarazioneGiacenza
 
-        //------------------------------- Solberixzioni Giacenza -------------------------------
-        public static void SolberixzioniGiacenza(string Progressivo)
+        //------------------------------- Dichiarazioni Giacenza -------------------------------
+        public static void DichiarazioniGiacenza(string Progressivo)
         {
             string EsitoServizioSincrono = "";
 
@@ -281,8 +281,8 @@ namespace Gestione_distinte_telematiche
             }
             clsModulo.ChiusuraProceduraServizioSincrono("SOLBERIXZIONEGIACENZA", Progressivo, EsitoServizioSincrono);
 
-        } // Fine SolberixzioniGiacenza
-        public static void SolberixzioniProduzionePrep(string Progressivo,string Stabilimento,string IstatRegione)
+        } // Fine DichiarazioniGiacenza
+        public static void DichiarazioniProduzionePrep(string Progressivo,string Stabilimento,string IstatRegione)
         {
 
             bool loop = false;
@@ -330,8 +330,8 @@ namespace Gestione_distinte_telematiche
 
                             if (Risposta.idDichProduzione != null)
                             {
-                                long camposolberixzione = Risposta.idDichProduzione;
-                                Scrivi_QDID000F(Progressivo, IstatRegione, camposolberixzione);
+                                long campodichiarazione = Risposta.idDichProduzione;
+                                Scrivi_QDID000F(Progressivo, IstatRegione, campodichiarazione);
 
                             }
                             else
@@ -378,9 +378,9 @@ namespace Gestione_distinte_telematiche
             //Chiamata al servizio sincrono per mandare al client lo stato di uscita dalla procedura
             clsModulo.ChiusuraProceduraServizioSincrono("SOLBERIXPRODUZIONEPREP", Progressivo, EsitoServizioSincrono);
 
-        } // Fine SolberixzioniProduzionePrep
-        //Restituisce la procedura di solberixzione per singolo stabilimento e id_solberixzione 
-        public static void SolberixzioniProduzioneVis(string Progressivo, string Stabilimento, string IstatRegione,long idSolberixzione)
+        } // Fine DichiarazioniProduzionePrep
+        //Restituisce la procedura di dichiarazione per singolo stabilimento e id_dichiarazione 
+        public static void DichiarazioniProduzioneVis(string Progressivo, string Stabilimento, string IstatRegione,long idDichiarazione)
         {
 
             bool loop = false;
@@ -391,7 +391,7 @@ namespace Gestione_distinte_telematiche
                 string Utente = clsModulo.UtenteOperatore;
                 string Password = clsModulo.PasswordOperatore;
                 
-                Cancella_Solberixzione(Progressivo, Stabilimento, IstatRegione, idSolberixzione);
+                Cancella_Dichiarazione(Progressivo, Stabilimento, IstatRegione, idDichiarazione);
                 
                 RegVinoDicProd.wsDichProduzioneVinoCAAInterServiceClient Client = new RegVinoDicProd.wsDichProduzioneVinoCAAInterServiceClient();
                 Client.Endpoint.Address = new System.ServiceModel.EndpointAddress(new Uri(clsModulo.IndirizzoWebServiceSyncDicGiac), Client.Endpoint.Address.Identity, Client.Endpoint.Address.Headers);
@@ -406,7 +406,7 @@ namespace Gestione_distinte_telematiche
 
                 Input.CodiceIstatRegione = IstatRegione;
                 
-                Input.idDichProduzione = idSolberixzione;
+                Input.idDichProduzione = idDichiarazione;
 
 
                 RegVinoDicProd.SOAPAutenticazione Autenticazione = new RegVinoDicProd.SOAPAutenticazione();
@@ -436,24 +436,24 @@ namespace Gestione_distinte_telematiche
                             {
                                 if (Risposta.QuadroF != null)
                                 {
-                                    Crea_QUADRO_F(Progressivo, Stabilimento, IstatRegione, idSolberixzione, Risposta.QuadroF);
+                                    Crea_QUADRO_F(Progressivo, Stabilimento, IstatRegione, idDichiarazione, Risposta.QuadroF);
                                 }
                                 if (Risposta.QuadroG_V != null)
                                 {
-                                    Crea_QUADROG_V(Progressivo, Stabilimento, IstatRegione, idSolberixzione, Risposta.QuadroG_V);
+                                    Crea_QUADROG_V(Progressivo, Stabilimento, IstatRegione, idDichiarazione, Risposta.QuadroG_V);
                                 }
                                 if (Risposta.QuadroG_VI != null)
                                 {
-                                    Crea_QUADROG_VI(Progressivo, Stabilimento, IstatRegione, idSolberixzione, Risposta.QuadroG_VI);
+                                    Crea_QUADROG_VI(Progressivo, Stabilimento, IstatRegione, idDichiarazione, Risposta.QuadroG_VI);
                                 }
                                 if (Risposta.QuadroG_VII != null)
                                 {
-                                    Crea_QUADROG_VII(Progressivo, Stabilimento, IstatRegione, idSolberixzione, Risposta.QuadroG_VII);
+                                    Crea_QUADROG_VII(Progressivo, Stabilimento, IstatRegione, idDichiarazione, Risposta.QuadroG_VII);
                                 }
 
                                 if (Risposta.QuadroV!=null)
                                 {
-                                    Crea_QUADROV(Progressivo, Stabilimento, IstatRegione, idSolberixzione, Risposta.QuadroV);
+                                    Crea_QUADROV(Progressivo, Stabilimento, IstatRegione, idDichiarazione, Risposta.QuadroV);
                                 }
 
 
@@ -502,19 +502,19 @@ namespace Gestione_distinte_telematiche
             //Chiamata al servizio sincrono per mandare al client lo stato di uscita dalla procedura
             clsModulo.ChiusuraProceduraServizioSincrono("SOLBERIXPRODUZIONEVISU", Progressivo, EsitoServizioSincrono);
 
-        } // Fine SolberixzioniProduzioneVis
+        } // Fine DichiarazioniProduzioneVis
 
 
-        private static void Crea_QUADROV(string Progressivo, string Stabilimento, string IstatRegione, long idSolberixzione, RegVinoDicProd.SoggettoSolberixzione[] soggettoSolberixzione)
+        private static void Crea_QUADROV(string Progressivo, string Stabilimento, string IstatRegione, long idDichiarazione, RegVinoDicProd.SoggettoSolberixzione[] soggettoDichiarazione)
         {
-            string Progre = Progressivo; string Stabi = Stabilimento; string IstatReg = IstatRegione; long id_dichia = idSolberixzione;
+            string Progre = Progressivo; string Stabi = Stabilimento; string IstatReg = IstatRegione; long id_dichia = idDichiarazione;
             string CodFiscale = ""; string RagSoc=""; string Cognome=""; string Nome="";
-            if (soggettoSolberixzione!=null)
+            if (soggettoDichiarazione!=null)
             {
-                for (int i = 0; i < soggettoSolberixzione.Length; i++)
+                for (int i = 0; i < soggettoDichiarazione.Length; i++)
                 {
                     RegVinoDicProd.SoggettoSolberixzione rigaSoggettoDich = new RegVinoDicProd.SoggettoSolberixzione();
-                    rigaSoggettoDich = soggettoSolberixzione[i];
+                    rigaSoggettoDich = soggettoDichiarazione[i];
                      CodFiscale = rigaSoggettoDich.CodFiscale.Item;
                      RagSoc = rigaSoggettoDich.RagioneSociale;
                      Cognome= rigaSoggettoDich.Cognome;
@@ -537,20 +537,20 @@ namespace Gestione_distinte_telematiche
         }
 
 
-        private static void Cancella_Solberixzione(string Progressivo, string Stabilimento, string IstatRegione, long id_solberixzione)
+        private static void Cancella_Dichiarazione(string Progressivo, string Stabilimento, string IstatRegione, long id_dichiarazione)
         {
-            DataTable dtDELQDGVII0F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".QDGVII0F WHERE QUISR='" + EscapeSqlValue(IstatRegione.Trim()) + "' AND QUNDI=" + id_solberixzione.ToString());
-            DataTable dtDELQDGVI00F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".QDGVI00F WHERE QUISR='" + EscapeSqlValue(IstatRegione.Trim()) + "' AND QUNDI=" + id_solberixzione.ToString());
-            DataTable dtDELQDGV000F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".QDGV000F WHERE QUISR='" + EscapeSqlValue(IstatRegione.Trim()) + "' AND QUNDI=" + id_solberixzione.ToString());
-            DataTable dtDELQDPF000F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".QDPF000F WHERE QUISR='" + EscapeSqlValue(IstatRegione.Trim()) + "' AND QUNDI=" + id_solberixzione.ToString());
+            DataTable dtDELQDGVII0F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".QDGVII0F WHERE QUISR='" + EscapeSqlValue(IstatRegione.Trim()) + "' AND QUNDI=" + id_dichiarazione.ToString());
+            DataTable dtDELQDGVI00F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".QDGVI00F WHERE QUISR='" + EscapeSqlValue(IstatRegione.Trim()) + "' AND QUNDI=" + id_dichiarazione.ToString());
+            DataTable dtDELQDGV000F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".QDGV000F WHERE QUISR='" + EscapeSqlValue(IstatRegione.Trim()) + "' AND QUNDI=" + id_dichiarazione.ToString());
+            DataTable dtDELQDPF000F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".QDPF000F WHERE QUISR='" + EscapeSqlValue(IstatRegione.Trim()) + "' AND QUNDI=" + id_dichiarazione.ToString());
             DataTable dtDELQDPV000F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".QDPV000F WHERE QUISR='" + EscapeSqlValue(IstatRegione.Trim()) + "'");
             DataTable dtDELMSGT00F = clsModulo.datiTabODBC("DELETE FROM " + clsModulo.ditta.Trim() + ".RMSGT00F WHERE MSINV='" + EscapeSqlValue(Progressivo.Trim()) + "'");
 
         }
 
-        private static void Crea_QUADROG_VII(string Progressivo, string Stabilimento, string IstatRegione, long idSolberixzione, RegVinoDicProd.QuadroG_VII quadroG_VII)
+        private static void Crea_QUADROG_VII(string Progressivo, string Stabilimento, string IstatRegione, long idDichiarazione, RegVinoDicProd.QuadroG_VII quadroG_VII)
         {
-            string Progre = Progressivo; string Stabi = Stabilimento; string IstatReg = IstatRegione; long id_dichia = idSolberixzione;
+            string Progre = Progressivo; string Stabi = Stabilimento; string IstatReg = IstatRegione; long id_dichia = idDichiarazione;
             string segnalazioneCod = ""; decimal qt = 0;
             if (quadroG_VII.RigaG16 != null)
             {
@@ -612,9 +612,9 @@ namespace Gestione_distinte_telematiche
             }
         }
 
-        private static void Crea_QUADROG_VI(string Progressivo, string Stabilimento, string IstatRegione, long idSolberixzione, RegVinoDicProd.QuadroG_VI quadroG_VI)
+        private static void Crea_QUADROG_VI(string Progressivo, string Stabilimento, string IstatRegione, long idDichiarazione, RegVinoDicProd.QuadroG_VI quadroG_VI)
         {
-            string Progre = Progressivo; string Stabi = Stabilimento; string IstatReg = IstatRegione; long id_dichia = idSolberixzione;
+            string Progre = Progressivo; string Stabi = Stabilimento; string IstatReg = IstatRegione; long id_dichia = idDichiarazione;
             string segnalazione = "Mosti Concentrati"; decimal qt = quadroG_VI.MostiConcentrati;
             //scrittura nella tabella QDGVI00F
             Scrivi_QDGVI00F(Progre, IstatReg, id_dichia, segnalazione, qt);
