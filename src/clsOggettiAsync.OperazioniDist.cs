@@ -148,6 +148,8 @@ namespace Gestione_distinte_telematiche
                 cUAA.Item = clsModulo.CodOperatore;
                 input.CodOper = cUAA;
                 RegVinoAsync.wsRegVinoAsyncInterServiceClient cliente = new RegVinoAsync.wsRegVinoAsyncInterServiceClient();
+                cliente.Endpoint.Address = new EndpointAddress(new Uri(clsModulo.IndirizzoWebServiceASync),
+                    cliente.Endpoint.Address.Identity, cliente.Endpoint.Address.Headers);
                 RegVinoAsync.CancAzieSiRPVOutput output = cliente.CancAzieSiRPV(SOAPAuthHeader, input);
 
                 clsModulo.LogContenuti("EliminaDatiAzienda: Messaggio = " + output.Codice + " - " + output.IdTrasmissione);

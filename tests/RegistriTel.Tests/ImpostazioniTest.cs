@@ -7,7 +7,7 @@ namespace RegistriTel.Tests
     // Avvio senza argomenti: la finestra delle impostazioni, usata come la usa l'utente.
     public class ImpostazioniTest
     {
-        static string CopiaProgramma()
+        internal static string CopiaProgramma()
         {
             string dir = Path.Combine(Path.GetTempPath(), "RegistriTel-" + Path.GetRandomFileName());
             Directory.CreateDirectory(dir);

@@ -37,10 +37,12 @@ namespace RegistriTel.Tests
         }
 
         // esegue un lavoro; i messaggi finali (VisualizzaMessaggi) vengono chiusi con Invio come farebbe l'utente
-        public static string Esegui(params string[] args)
+        public static string Esegui(params string[] args) => EseguiIn(Cartella, args);
+
+        public static string EseguiIn(string cartella, params string[] args)
         {
-            int inizio = Log().Length;
-            using (Process p = Avvia(Cartella, args))
+            int inizio = Log(cartella).Length;
+            using (Process p = Avvia(cartella, args))
             {
                 DateTime limite = DateTime.Now.AddSeconds(180);
                 while (!p.WaitForExit(1000))
@@ -53,7 +55,7 @@ namespace RegistriTel.Tests
                     }
                 }
             }
-            return Log().Substring(inizio);
+            return Log(cartella).Substring(inizio);
         }
 
         public static string Xdotool(string argomenti)

@@ -336,6 +336,13 @@ namespace RegistriTel.Tests
             (log, r) = Registro.Esegui("CA" + id, "E", Programma.Ditta);
             Assert.Equal(id, r.Di("GetCancAzieSiRPV").Single().Tutti("IdTrasmissione").Single().Value);
             Assert.Contains("GetCancAzieSiRPV -> Esito Generale: G00", log);
+
+            // l'indirizzo impostato (webserviceAsincrono) vale anche quando l'endpoint predefinito del file è un altro
+            string dir = ImpostazioniTest.CopiaProgramma(), config = Path.Combine(dir, "RegistriTel.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("address=\"http://127.0.0.1:18080/RegVinoAsync\"", "address=\"http://127.0.0.1:18099/RegVinoAsync\""));
+            int prima = Registro.Richieste().Length;
+            Programma.EseguiIn(dir, "CA", "T", Programma.Ditta);
+            Assert.Single(Registro.Richieste().Skip(prima).Di("CancAzieSiRPV"));
         }
 
         [Fact]
