@@ -12,6 +12,8 @@ namespace Gestione_distinte_telematiche
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            //Le chiamate SIAN sincrone nel Load non attendono il thread dell'interfaccia (sotto Mono a volte non tornavano)
+            WindowsFormsSynchronizationContext.AutoInstall = false;
 
             frmMain frm = new frmMain(args);
             clsModulo.FormPadre = frm;
